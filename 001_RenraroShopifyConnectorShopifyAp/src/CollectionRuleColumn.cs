@@ -1,0 +1,27 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public enum CollectionRuleColumn
+    {
+        Tag,
+        Title,
+        Type,
+        ProductTaxonomyNodeId,
+        ProductCategoryId,
+        ProductCategoryIdWithDescendants,
+        Vendor,
+        VariantPrice,
+        IsPriceReduced,
+        VariantCompareAtPrice,
+        VariantWeight,
+        VariantInventory,
+        VariantTitle,
+        ProductMetafieldDefinition,
+        VariantMetafieldDefinition
+    }
+}

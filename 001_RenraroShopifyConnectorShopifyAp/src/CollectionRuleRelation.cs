@@ -1,0 +1,21 @@
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public enum CollectionRuleRelation
+    {
+        Contains,
+        EndsWith,
+        Equals,
+        GreaterThan,
+        IsNotSet,
+        IsSet,
+        LessThan,
+        NotContains,
+        NotEquals,
+        StartsWith
+    }
+}

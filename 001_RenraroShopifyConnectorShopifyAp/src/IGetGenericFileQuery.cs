@@ -1,0 +1,59 @@
+using System;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Threading;
+using System.Threading.Tasks;
+using StrawberryShake;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetGenericFileQuery : global::StrawberryShake.IOperationRequestFactory
+    {
+        IGetGenericFileQuery With(global::System.Action<global::StrawberryShake.OperationRequest> configure);
+        IGetGenericFileQuery WithRequestUri(global::System.Uri requestUri);
+        IGetGenericFileQuery WithHttpClient(global::System.Net.Http.HttpClient httpClient);
+        global::System.Threading.Tasks.Task<global::StrawberryShake.IOperationResult<IGetGenericFileResult>> ExecuteAsync(int num, string cursor, global::System.Threading.CancellationToken cancellationToken = default);
+
+        global::System.IObservable<global::StrawberryShake.IOperationResult<IGetGenericFileResult>> Watch(int num, string cursor, global::StrawberryShake.ExecutionStrategy? strategy = null );
+
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetGenericFileResult 
+    {
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IGetGenericFile_Files Files { get; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetGenericFile_Files 
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetGenericFile_Files_Edges> Edges { get; }
+
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IGetGenericFile_Files_PageInfo PageInfo { get; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetGenericFile_Files_Edges 
+    {
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IGetGenericFile_Files_Edges_Node Node { get; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetGenericFile_Files_Edges_Node_GenericFile : global::Renraro.ShopifyConnector.ShopifyApiClient.IGetGenericFile_Files_Edges_Node
+    {
+        string Id { get; }
+
+        global::System.Uri Url { get; }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetGenericFile_Files_PageInfo 
+    {
+        bool HasNextPage { get; }
+
+        string EndCursor { get; }
+    }
+}

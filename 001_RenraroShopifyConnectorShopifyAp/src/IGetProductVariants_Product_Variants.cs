@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetProductVariants_Product_Variants
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProductVariants_Product_Variants_Nodes> Nodes { get; }
+
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProductVariants_Product_Variants_PageInfo PageInfo { get; }
+    }
+}

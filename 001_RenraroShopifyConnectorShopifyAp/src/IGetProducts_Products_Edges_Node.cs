@@ -1,0 +1,15 @@
+using System;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetProducts_Products_Edges_Node
+    {
+        global::System.String Id { get; }
+
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProducts_Products_Edges_Node_Metafields Metafields { get; }
+
+        global::Renraro.ShopifyConnector.ShopifyApiClient.ProductStatus Status { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetProducts_Products_Edges_Node_Metafields_Nodes
+    {
+        global::System.String Id { get; }
+
+        global::System.String Key { get; }
+
+        global::System.String Value { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetSalesChannels_Publications_Edges
+    {
+        global::System.String? Cursor { get; }
+
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IGetSalesChannels_Publications_Edges_Node Node { get; }
+    }
+}

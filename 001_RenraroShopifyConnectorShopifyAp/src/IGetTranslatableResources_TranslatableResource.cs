@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IGetTranslatableResources_TranslatableResource
+    {
+        global::System.String ResourceId { get; }
+
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResources_TranslatableResource_Translations> Translations { get; }
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IMediaStatus_Product_Category
+    {
+        global::System.String Id { get; }
+
+        global::System.String FullName { get; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IMediaStatus_Product_Media_Edges_Node
+    {
+        global::System.String Id { get; }
+
+        global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus Status { get; }
+
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges_Node_MediaErrors> MediaErrors { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public partial interface IPublishablePublish_PublishablePublish_UserErrors
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::System.String>? Field { get; }
+
+        global::System.String Message { get; }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text.Json;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    /// <inheritdoc />
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public interface ISetInventoryQuantities_InventorySetQuantities_InventoryAdjustmentGroup
+    {
+        global::System.DateTimeOffset CreatedAt { get; }
+        string? Reason { get; }
+        string? ReferenceDocumentUri { get; }
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ISetInventoryQuantities_InventorySetQuantities_InventoryAdjustmentGroup_Changes> Changes { get; }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Text.Json;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    /// <inheritdoc />
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public interface ISetMetafields_MetafieldsSet
+    {
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_Metafields?>? Metafields { get; }
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_UserErrors> UserErrors { get; }
+    }
+}

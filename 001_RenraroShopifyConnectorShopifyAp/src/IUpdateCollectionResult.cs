@@ -1,0 +1,16 @@
+using System.Net.Http;
+using System.Text.Json;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    /// <inheritdoc />
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public interface IUpdateCollectionResult
+    {
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IUpdateCollection_CollectionUpdate CollectionUpdate { get; }
+    }
+}

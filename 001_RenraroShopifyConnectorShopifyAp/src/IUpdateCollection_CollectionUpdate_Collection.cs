@@ -1,0 +1,22 @@
+using System;
+using System.Net.Http;
+using System.Text.Json;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    /// <inheritdoc />
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public interface IUpdateCollection_CollectionUpdate_Collection
+    {
+        string Id { get; }
+        string? DescriptionHtml { get; }
+        string Handle { get; }
+        string Title { get; }
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IUpdateCollection_CollectionUpdate_Collection_Seo Seo { get; }
+        global::System.DateTimeOffset UpdatedAt { get; }
+    }
+}

@@ -1,0 +1,32 @@
+#nullable enable
+
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Concurrent;
+using System.Runtime.CompilerServices;
+using System.Text.Json;
+using Renraro.ShopifyConnector.ShopifyApiClient;
+using Renraro.ShopifyConnector.ShopifyApiClient.State;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public class FileEdgeData
+    {
+        public FileEdgeData(
+            string @__typename,
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IFileData? @node = default)
+        {
+            this.__typename = @__typename ??
+                throw new global::System.ArgumentNullException(nameof(@__typename));
+            this.Node = @node;
+        }
+
+        public string __typename { get; }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.IFileData? Node { get; }
+    }
+}

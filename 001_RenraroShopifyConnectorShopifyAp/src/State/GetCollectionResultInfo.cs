@@ -1,0 +1,40 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Text.Json;
+using StrawberryShake;
+using StrawberryShake.Transport;
+using StrawberryShake.Transport.Http;
+using Renraro.ShopifyConnector.ShopifyApiClient;
+using Renraro.ShopifyConnector.ShopifyApiClient.State;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public class GetCollectionResultInfo : global::StrawberryShake.IOperationResultDataInfo
+    {
+        public GetCollectionResultInfo(
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionData? collection)
+        {
+            Collection = collection;
+        }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionData? Collection { get; }
+
+        public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds
+        {
+            get
+            {
+                return global::System.Array.Empty<global::StrawberryShake.EntityId>();
+            }
+        }
+
+        public ulong Version { get; } = 0UL;
+
+        public global::StrawberryShake.IOperationResultDataInfo WithVersion(ulong version)
+        {
+            return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollectionResultInfo(
+                Collection);
+        }
+    }
+}

@@ -1,0 +1,42 @@
+#nullable enable
+
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Text.Json;
+using Renraro.ShopifyConnector.ShopifyApiClient;
+using Renraro.ShopifyConnector.ShopifyApiClient.State;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public class ProductOptionsDeleteUserErrorData
+        : global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDisplayableErrorData
+    {
+        public ProductOptionsDeleteUserErrorData(
+            string @__typename,
+            global::System.Collections.Generic.IReadOnlyList<string>? @field = default,
+            string? @message = default,
+            global::Renraro.ShopifyConnector.ShopifyApiClient.ProductOptionsDeleteUserErrorCode? @code = default)
+        {
+            this.__typename = @__typename ??
+                throw new global::System.ArgumentNullException(nameof(@__typename));
+            this.Field = @field;
+            this.Message = @message;
+            this.Code = @code;
+        }
+
+        public string __typename { get; }
+
+        public global::System.Collections.Generic.IReadOnlyList<string>? Field { get; }
+
+        public string? Message { get; }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.ProductOptionsDeleteUserErrorCode? Code { get; }
+    }
+}

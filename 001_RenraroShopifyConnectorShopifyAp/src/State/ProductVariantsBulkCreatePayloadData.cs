@@ -1,0 +1,41 @@
+#nullable enable
+
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Text.Json;
+using Renraro.ShopifyConnector.ShopifyApiClient;
+using Renraro.ShopifyConnector.ShopifyApiClient.State;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public class ProductVariantsBulkCreatePayloadData
+    {
+        public ProductVariantsBulkCreatePayloadData(
+            string @__typename,
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductVariantsBulkCreateUserErrorData>? @userErrors = default,
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? @product = default,
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductVariantData>? @productVariants = default)
+        {
+            this.__typename = @__typename ??
+                throw new global::System.ArgumentNullException(nameof(@__typename));
+            this.UserErrors = @userErrors;
+            this.Product = @product;
+            this.ProductVariants = @productVariants;
+        }
+
+        public string __typename { get; }
+
+        public global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductVariantsBulkCreateUserErrorData>? UserErrors { get; }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? Product { get; }
+
+        public global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductVariantData>? ProductVariants { get; }
+    }
+}

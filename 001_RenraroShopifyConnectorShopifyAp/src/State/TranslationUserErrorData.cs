@@ -1,0 +1,38 @@
+#nullable enable
+
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Text.Json;
+using Renraro.ShopifyConnector.ShopifyApiClient;
+using Renraro.ShopifyConnector.ShopifyApiClient.State;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Transport;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public class TranslationUserErrorData
+        : global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDisplayableErrorData
+    {
+        public TranslationUserErrorData(
+            string @__typename,
+            string? @message = default,
+            global::System.Collections.Generic.IReadOnlyList<string>? @field = default)
+        {
+            this.__typename = @__typename ??
+                throw new global::System.ArgumentNullException(nameof(@__typename));
+            this.Message = @message;
+            this.Field = @field;
+        }
+
+        public string __typename { get; }
+
+        public string? Message { get; }
+
+        public global::System.Collections.Generic.IReadOnlyList<string>? Field { get; }
+    }
+}
