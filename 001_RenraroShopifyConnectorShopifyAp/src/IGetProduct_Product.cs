@@ -13,5 +13,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
         global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media Media { get; }
 
         global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options> Options { get; }
+
+        global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_VideoSourceUrls? VideoSourceUrls { get; }
     }
 }

@@ -148,7 +148,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 id: Renraro.ShopifyConnector.ShopifyApiClient.InventorySetOnHandQuantitiesMutationDocument.Instance.Hash.Value,
                 name: "InventorySetOnHandQuantities",
                 document: Renraro.ShopifyConnector.ShopifyApiClient.InventorySetOnHandQuantitiesMutationDocument.Instance,
-                variableValues: variables);
+                variables: variables);
         }
 
         private object? FormatInput(

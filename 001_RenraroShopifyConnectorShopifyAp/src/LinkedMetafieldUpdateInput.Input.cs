@@ -1,6 +1,5 @@
 namespace Renraro.ShopifyConnector.ShopifyApiClient
 {
-    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public partial class LinkedMetafieldUpdateInput : global::Renraro.ShopifyConnector.ShopifyApiClient.State.ILinkedMetafieldUpdateInputInfo, global::System.IEquatable<global::Renraro.ShopifyConnector.ShopifyApiClient.LinkedMetafieldUpdateInput>
     {
         public string? Namespace

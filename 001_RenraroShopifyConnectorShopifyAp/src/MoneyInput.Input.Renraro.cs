@@ -1,6 +1,5 @@
 namespace Renraro.ShopifyConnector.ShopifyApiClient
 {
-    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public partial class MoneyInput : global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMoneyInputInfo, global::System.IEquatable<global::Renraro.ShopifyConnector.ShopifyApiClient.MoneyInput>
     {
         public decimal Amount

@@ -1,6 +1,5 @@
 namespace Renraro.ShopifyConnector.ShopifyApiClient
 {
-    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public partial class PriceListPriceInput : global::Renraro.ShopifyConnector.ShopifyApiClient.State.IPriceListPriceInputInfo, global::System.IEquatable<global::Renraro.ShopifyConnector.ShopifyApiClient.PriceListPriceInput>
     {
         public string VariantId

@@ -714,6 +714,48 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
 
             return r;
         }
+
+        public async Task<IOperationResult<IUpdateFilesResult>> UpdateFiles(List<FileUpdateInput> input, CancellationToken cancellationToken)
+        {
+            var r = await GraphQLClient.UpdateFiles.ExecuteAsync(input, cancellationToken);
+
+            if (hasTooManyParallelRequestsThenSleep(r))
+            {
+                r = await GraphQLClient.UpdateFiles.ExecuteAsync(input, cancellationToken);
+            }
+
+            if (isThrottledThenSleep(r))
+            {
+                r = await GraphQLClient.UpdateFiles.ExecuteAsync(input, cancellationToken);
+            }
+
+            // As for CreateFiles, the user errors are left to the caller, which reads them from the result.
+            throwOnErrorHandling(r.Errors);
+
+            return r;
+        }
+
+        public async Task<IStagedUploadsCreate_StagedUploadsCreate_StagedTargets> StagedUploadCreate(StagedUploadInput input, CancellationToken cancellationToken)
+        {
+            var inputs = new List<StagedUploadInput> { input };
+            var r = await GraphQLClient.StagedUploadsCreate.ExecuteAsync(inputs, cancellationToken);
+
+            if (hasTooManyParallelRequestsThenSleep(r))
+            {
+                r = await GraphQLClient.StagedUploadsCreate.ExecuteAsync(inputs, cancellationToken);
+            }
+
+            if (isThrottledThenSleep(r))
+            {
+                r = await GraphQLClient.StagedUploadsCreate.ExecuteAsync(inputs, cancellationToken);
+            }
+
+            throwOnErrorHandling(r.Errors, r.Data?.StagedUploadsCreate?.UserErrors?.Select(e => e.Message), JsonConvert.SerializeObject(input));
+
+            // One input gives one target; without it there is nowhere to upload to.
+            return r.Data?.StagedUploadsCreate?.StagedTargets?.FirstOrDefault()
+                ?? throw new Exception($"No staged upload target was returned: {JsonConvert.SerializeObject(input)}");
+        }
         #endregion
 
         #region ProductVariants

@@ -18,12 +18,14 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections collections,
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Metafields metafields,
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media media,
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options> options)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options> options,
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_VideoSourceUrls? videoSourceUrls)
         {
             Collections = collections;
             Metafields = metafields;
             Media = media;
             Options = options;
+            VideoSourceUrls = videoSourceUrls;
         }
 
         public global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections Collections { get; }
@@ -33,6 +35,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
         public global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media Media { get; }
 
         public global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options> Options { get; }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_VideoSourceUrls? VideoSourceUrls { get; }
 
         public virtual global::System.Boolean Equals(GetProduct_Product_Product? other)
         {
@@ -55,7 +59,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 Metafields.Equals(other.Metafields) &&
                 Media.Equals(other.Media) &&
                 global::StrawberryShake.Internal.ComparisonHelper.SequenceEqual(
-                    Options, other.Options);
+                    Options, other.Options) &&
+                ((VideoSourceUrls is null && other.VideoSourceUrls is null) || VideoSourceUrls != null && VideoSourceUrls.Equals(other.VideoSourceUrls));
         }
 
         public override global::System.Boolean Equals(global::System.Object? obj)
@@ -92,6 +97,11 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 foreach (var item in Options)
                 {
                     hashCode ^= 397 * item.GetHashCode();
+                }
+
+                if (VideoSourceUrls != null)
+                {
+                    hashCode ^= 397 * VideoSourceUrls.GetHashCode();
                 }
 
                 return hashCode;

@@ -18,15 +18,21 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
     public class CreateFiles_FileCreate_FileCreatePayload
         : IEquatable<CreateFiles_FileCreate_FileCreatePayload>, ICreateFiles_FileCreate_FileCreatePayload,ICreateFiles_FileCreate
     {
-        public CreateFiles_FileCreate_FileCreatePayload(IReadOnlyList<ICreateFiles_FileCreate_Files> files)
+        public CreateFiles_FileCreate_FileCreatePayload(IReadOnlyList<ICreateFiles_FileCreate_Files> files, IReadOnlyList<ICreateFiles_FileCreate_UserErrors> userErrors)
         {
             Files = files;
+            UserErrors = userErrors;
         }
 
         /// <summary>
         /// The list of files that were created.
         /// </summary>
         public IReadOnlyList<ICreateFiles_FileCreate_Files> Files { get; }
+
+        /// <summary>
+        /// The list of errors that occurred from executing the mutation.
+        /// </summary>
+        public IReadOnlyList<ICreateFiles_FileCreate_UserErrors> UserErrors { get; }
 
         public virtual bool Equals(CreateFiles_FileCreate_FileCreatePayload? other)
         {
@@ -45,7 +51,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 return false;
             }
 
-            return ComparisonHelper.SequenceEqual(Files, other.Files);
+            return ComparisonHelper.SequenceEqual(Files, other.Files) &&
+                ComparisonHelper.SequenceEqual(UserErrors, other.UserErrors);
         }
 
         public override bool Equals(object? obj)
@@ -76,6 +83,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 foreach (var item_0 in Files)
                 {
                     hashCode ^= 397 * item_0.GetHashCode();
+                }
+            }
+            if (UserErrors is not null)
+            {
+                foreach (var item_1 in UserErrors)
+                {
+                    hashCode ^= 397 * item_1.GetHashCode();
                 }
             }
             return hashCode;

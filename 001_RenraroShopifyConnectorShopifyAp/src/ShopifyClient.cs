@@ -7,6 +7,9 @@
 using System.Diagnostics.Metrics;
 using System.Net.Http.Json;
 using System.Text.Json;
+using System;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Renraro.ShopifyConnector.ShopifyApiClient;
 
@@ -40,11 +43,19 @@ public class ShopifyFile
     public string Id { get; set; }
     public string Filename { get; set; }
     public string Alt { get; set; }
+    public Uri Url { get; set; } = null!;
     public ShopifyFile(string id, string filename, string alt)
     {
         Id = id;
         Filename = filename;
         Alt = alt;
+    }
+    public ShopifyFile(string id, Uri url)
+    {
+        Id = id;
+        Url = url;
+        Filename = FilenameFromUrl(url);
+        Alt = "";
     }
     /// <summary>
     /// Takes the last path segment and unescapes it, so a URL ending in /files/a%20b.jpg gives "a

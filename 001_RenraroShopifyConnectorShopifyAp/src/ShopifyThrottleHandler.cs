@@ -9,6 +9,11 @@
 using System.Diagnostics;
 using System.Net;
 using System.Text.Json;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
 using Microsoft.Extensions.Logging;
 
 namespace Renraro.ShopifyConnector.ShopifyApiClient;

@@ -401,6 +401,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
     public partial interface ICreateFiles_FileCreate
     {
         global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ICreateFiles_FileCreate_Files> Files { get; }
+
+        global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ICreateFiles_FileCreate_UserErrors> UserErrors { get; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
@@ -413,6 +415,16 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
     public partial interface ICreateFiles_FileCreate_Files_GenericFile : global::Renraro.ShopifyConnector.ShopifyApiClient.ICreateFiles_FileCreate_Files
     {
         global::System.Uri? Url { get; }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public partial interface ICreateFiles_FileCreate_UserErrors
+    {
+        global::Renraro.ShopifyConnector.ShopifyApiClient.FilesErrorCode? Code { get; }
+
+        global::System.Collections.Generic.IReadOnlyList<string>? Field { get; }
+
+        string Message { get; }
     }
 }
 

@@ -56,8 +56,12 @@ namespace StrawberryShake.Transport.Http
     /// </summary>
     public sealed class HttpConnection : IHttpConnection
     {
-        private const string RequestUriKey = "StrawberryShake.Transport.Http.HttpConnection.RequestUri";
-        private const string HttpClientKey = "StrawberryShake.Transport.Http.HttpConnection.HttpClient";
+        // Context data keys; generated WithRequestUri/WithHttpClient also name them as members.
+        public const string RequestUri = "StrawberryShake.Transport.Http.HttpConnection.RequestUri";
+        public const string HttpClient = "StrawberryShake.Transport.Http.HttpConnection.HttpClient";
+
+        private const string RequestUriKey = RequestUri;
+        private const string HttpClientKey = HttpClient;
 
         private readonly Func<HttpClient> _createClient;
 

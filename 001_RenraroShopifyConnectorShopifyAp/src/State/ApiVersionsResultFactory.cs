@@ -28,7 +28,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IApiVersions_PublicApiVersions> MapNonNullableIApiVersions_PublicApiVersionsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ApiVersionData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ApiVersionData> list)
         {
             if (list is null)
             {
@@ -45,7 +45,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IApiVersions_PublicApiVersions MapNonNullableIApiVersions_PublicApiVersions(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.ApiVersionData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ApiVersionData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IApiVersions_PublicApiVersions returnValue;
             if (data.__typename.Equals("ApiVersion", global::System.StringComparison.Ordinal))
@@ -53,7 +53,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 var displayName = data.DisplayName ?? throw new global::System.ArgumentNullException();
                 var handle = data.Handle ?? throw new global::System.ArgumentNullException();
                 var supported = data.Supported ?? throw new global::System.ArgumentNullException();
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.ApiVersions_PublicApiVersions_ApiVersion(displayName, handle, supported);
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.ApiVersions_PublicApiVersions_ApiVersion(displayName, handle, supported);
             }
             else
             {

@@ -8,12 +8,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class ApiVersionsResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
         public ApiVersionsResultInfo(
-            global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.ApiVersionData> publicApiVersions)
+            global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.ApiVersionData> publicApiVersions)
         {
             PublicApiVersions = publicApiVersions;
         }
 
-        public global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.ApiVersionData> PublicApiVersions { get; }
+        public global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.ApiVersionData> PublicApiVersions { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => global::System.Array.Empty<StrawberryShake.EntityId>();
 

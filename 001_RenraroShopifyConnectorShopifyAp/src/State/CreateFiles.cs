@@ -38,7 +38,8 @@ public class CreateFilesResultFactory
         if (data?.__typename.Equals("FileCreatePayload", global::System.StringComparison.Ordinal) == true)
         {
             retVal = new global::Renraro.ShopifyConnector.ShopifyApiClient.CreateFiles_FileCreate_FileCreatePayload(
-                MapICreateFiles_FileCreate_FilesNonNullableArray(data.Files)
+                MapICreateFiles_FileCreate_FilesNonNullableArray(data.Files),
+                MapNonNullableICreateFiles_FileCreate_UserErrorsNonNullableArray(data.UserErrors ?? throw new global::System.ArgumentNullException())
             );
         }
         else
@@ -102,6 +103,39 @@ public class CreateFilesResultFactory
 
             default:
                 throw new global::System.NotSupportedException();
+        }
+        return retVal1;
+    }
+
+    private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ICreateFiles_FileCreate_UserErrors> MapNonNullableICreateFiles_FileCreate_UserErrorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.FilesUserErrorData>? list)
+    {
+        if (list is null)
+        {
+            throw new global::System.ArgumentNullException();
+        }
+
+        var retVal0 = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.ICreateFiles_FileCreate_UserErrors>();
+        foreach (var item0 in list)
+        {
+            retVal0.Add(MapNonNullableICreateFiles_FileCreate_UserErrors(item0));
+        }
+        return retVal0;
+    }
+
+    private global::Renraro.ShopifyConnector.ShopifyApiClient.ICreateFiles_FileCreate_UserErrors MapNonNullableICreateFiles_FileCreate_UserErrors(global::Renraro.ShopifyConnector.ShopifyApiClient.State.FilesUserErrorData data)
+    {
+        global::Renraro.ShopifyConnector.ShopifyApiClient.ICreateFiles_FileCreate_UserErrors? retVal1 = null;
+        if (data.__typename.Equals("FilesUserError", global::System.StringComparison.Ordinal))
+        {
+            retVal1 = new global::Renraro.ShopifyConnector.ShopifyApiClient.CreateFiles_FileCreate_UserErrors_FilesUserError(
+                data.Code,
+                data.Field,
+                data.Message ?? throw new global::System.ArgumentNullException()
+            );
+        }
+        else
+        {
+            throw new global::System.NotSupportedException();
         }
         return retVal1;
     }

@@ -36,6 +36,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string,
             global::System.Uri?
         > _uRLParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<string,
+            global::Renraro.ShopifyConnector.ShopifyApiClient.FilesErrorCode
+        > _filesErrorCodeParser;
 
         public CreateFilesBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
@@ -60,6 +63,10 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                         throw new global::System.ArgumentException("No serializer for type `ID` found.");
             _uRLParser = serializerResolver.GetLeafValueParser<string, global::System.Uri?>("URL") ?? throw new global::System.ArgumentException(
                 "No serializer for type `URL` found.");
+            _filesErrorCodeParser = serializerResolver
+                .GetLeafValueParser<string, global::Renraro.ShopifyConnector.ShopifyApiClient
+                    .FilesErrorCode>(
+                    "FilesErrorCode") ?? throw new global::System.ArgumentException("No serializer for type `FilesErrorCode` found.");
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
@@ -99,7 +106,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                     .FileCreatePayloadData(
                         __typename,
                         Deserialize_IFileDataNonNullableArray(
-                            obj.GetPropertyOrNull("files")));
+                            obj.GetPropertyOrNull("files")),
+                        Deserialize_NonNullableFilesUserErrorDataNonNullableArray(
+                            obj.GetPropertyOrNull("userErrors")));
             }
 
             throw new global::System.NotSupportedException();
@@ -247,6 +256,104 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             }
 
             return _uRLParser.Parse(obj.Value.GetString());
+        }
+
+        private global::System.Collections.Generic.IReadOnlyList<
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.FilesUserErrorData>
+                Deserialize_NonNullableFilesUserErrorDataNonNullableArray(
+                    global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            var list = new global::System.Collections.Generic.List<
+                global::Renraro.ShopifyConnector.ShopifyApiClient.State.FilesUserErrorData>();
+
+            foreach (var element in obj.Value.EnumerateArray())
+            {
+                list.Add(Deserialize_NonNullableFilesUserErrorData(element));
+            }
+
+            return list;
+        }
+
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.FilesUserErrorData
+            Deserialize_NonNullableFilesUserErrorData(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            var __typename = obj.Value.GetProperty("__typename").GetString();
+
+            if (__typename?.Equals(
+                    "FilesUserError",
+                    global::System.StringComparison.Ordinal) ==
+                true)
+            {
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State
+                    .FilesUserErrorData(
+                        __typename,
+                        Deserialize_FilesErrorCode(obj.GetPropertyOrNull("code")),
+                        Deserialize_StringNonNullableArray(obj.GetPropertyOrNull("field")),
+                        Deserialize_NonNullableString(obj.GetPropertyOrNull("message")));
+            }
+
+            throw new global::System.NotSupportedException();
+        }
+
+        private global::System.Collections.Generic.IReadOnlyList<string>?
+            Deserialize_StringNonNullableArray(
+                global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                return null;
+            }
+
+            if (obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Null)
+            {
+                return null;
+            }
+
+            var list = new global::System.Collections.Generic.List<string>();
+
+            foreach (var element in obj.Value.EnumerateArray())
+            {
+                list.Add(_stringParser.Parse(element.GetString()!));
+            }
+
+            return list;
+        }
+
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.FilesErrorCode?
+            Deserialize_FilesErrorCode(
+                global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                return null;
+            }
+
+            if (obj.Value.ValueKind == global::System.Text.Json.JsonValueKind.Null)
+            {
+                return null;
+            }
+
+            return _filesErrorCodeParser.Parse(obj.Value.GetString()!);
         }
     }
 }

@@ -10,13 +10,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class CreateMediaBuilder
         : global::StrawberryShake.OperationResultBuilder<ICreateMediaResult>
     {
-            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaContentType> _mediaContentTypeParser;
+            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MediaContentType> _mediaContentTypeParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::System.String> _iDParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::System.String> _stringParser;
         public CreateMediaBuilder(StrawberryShake.IOperationResultDataFactory<ICreateMediaResult> resultDataFactory, StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new ArgumentNullException(nameof(resultDataFactory));
-                _mediaContentTypeParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaContentType>("MediaContentType") ?? throw new ArgumentException("No serializer for type `MediaContentType` found.");
+                _mediaContentTypeParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MediaContentType>("MediaContentType") ?? throw new ArgumentException("No serializer for type `MediaContentType` found.");
                 _iDParser = serializerResolver.GetLeafValueParser<System.String, global::System.String>("ID") ?? throw new ArgumentException("No serializer for type `ID` found.");
                 _stringParser = serializerResolver.GetLeafValueParser<System.String, global::System.String>("String") ?? throw new ArgumentException("No serializer for type `String` found.");
         }

@@ -10,20 +10,20 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class CreateMetafieldDefinitionBuilder
         : global::StrawberryShake.OperationResultBuilder<ICreateMetafieldDefinitionResult>
     {
-            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldOwnerType> _metafieldOwnerTypeParser;
-            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldAdminAccessInput> _metafieldAdminAccessInputParser;
-            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldStorefrontAccessInput> _metafieldStorefrontAccessInputParser;
-            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldCustomerAccountAccessInput> _metafieldCustomerAccountAccessInputParser;
+            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldOwnerType> _metafieldOwnerTypeParser;
+            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldAdminAccessInput> _metafieldAdminAccessInputParser;
+            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldStorefrontAccessInput> _metafieldStorefrontAccessInputParser;
+            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldCustomerAccountAccessInput> _metafieldCustomerAccountAccessInputParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::System.String> _stringParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.Boolean, global::System.Boolean> _booleanParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::System.String> _iDParser;
         public CreateMetafieldDefinitionBuilder(StrawberryShake.IOperationResultDataFactory<ICreateMetafieldDefinitionResult> resultDataFactory, StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new ArgumentNullException(nameof(resultDataFactory));
-                _metafieldOwnerTypeParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldOwnerType>("MetafieldOwnerType") ?? throw new ArgumentException("No serializer for type `MetafieldOwnerType` found.");
-                _metafieldAdminAccessInputParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldAdminAccessInput>("MetafieldAdminAccessInput") ?? throw new ArgumentException("No serializer for type `MetafieldAdminAccessInput` found.");
-                _metafieldStorefrontAccessInputParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldStorefrontAccessInput>("MetafieldStorefrontAccessInput") ?? throw new ArgumentException("No serializer for type `MetafieldStorefrontAccessInput` found.");
-                _metafieldCustomerAccountAccessInputParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldCustomerAccountAccessInput>("MetafieldCustomerAccountAccessInput") ?? throw new ArgumentException("No serializer for type `MetafieldCustomerAccountAccessInput` found.");
+                _metafieldOwnerTypeParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldOwnerType>("MetafieldOwnerType") ?? throw new ArgumentException("No serializer for type `MetafieldOwnerType` found.");
+                _metafieldAdminAccessInputParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldAdminAccessInput>("MetafieldAdminAccessInput") ?? throw new ArgumentException("No serializer for type `MetafieldAdminAccessInput` found.");
+                _metafieldStorefrontAccessInputParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldStorefrontAccessInput>("MetafieldStorefrontAccessInput") ?? throw new ArgumentException("No serializer for type `MetafieldStorefrontAccessInput` found.");
+                _metafieldCustomerAccountAccessInputParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldCustomerAccountAccessInput>("MetafieldCustomerAccountAccessInput") ?? throw new ArgumentException("No serializer for type `MetafieldCustomerAccountAccessInput` found.");
                 _stringParser = serializerResolver.GetLeafValueParser<System.String, global::System.String>("String") ?? throw new ArgumentException("No serializer for type `String` found.");
                 _booleanParser = serializerResolver.GetLeafValueParser<System.Boolean, global::System.Boolean>("Boolean") ?? throw new ArgumentException("No serializer for type `Boolean` found.");
                 _iDParser = serializerResolver.GetLeafValueParser<System.String, global::System.String>("ID") ?? throw new ArgumentException("No serializer for type `ID` found.");

@@ -10,14 +10,14 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class CreateOptionsBuilder
         : global::StrawberryShake.OperationResultBuilder<ICreateOptionsResult>
     {
-            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsCreateUserErrorCode> _productOptionsCreateUserErrorCodeParser;
+            private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.ProductOptionsCreateUserErrorCode> _productOptionsCreateUserErrorCodeParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::System.String> _iDParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.String, global::System.String> _stringParser;
             private readonly StrawberryShake.Serialization.ILeafValueParser<System.Int32, global::System.Int32> _intParser;
         public CreateOptionsBuilder(StrawberryShake.IOperationResultDataFactory<ICreateOptionsResult> resultDataFactory, StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new ArgumentNullException(nameof(resultDataFactory));
-                _productOptionsCreateUserErrorCodeParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsCreateUserErrorCode>("ProductOptionsCreateUserErrorCode") ?? throw new ArgumentException("No serializer for type `ProductOptionsCreateUserErrorCode` found.");
+                _productOptionsCreateUserErrorCodeParser = serializerResolver.GetLeafValueParser<System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.ProductOptionsCreateUserErrorCode>("ProductOptionsCreateUserErrorCode") ?? throw new ArgumentException("No serializer for type `ProductOptionsCreateUserErrorCode` found.");
                 _iDParser = serializerResolver.GetLeafValueParser<System.String, global::System.String>("ID") ?? throw new ArgumentException("No serializer for type `ID` found.");
                 _stringParser = serializerResolver.GetLeafValueParser<System.String, global::System.String>("String") ?? throw new ArgumentException("No serializer for type `String` found.");
                 _intParser = serializerResolver.GetLeafValueParser<System.Int32, global::System.Int32>("Int") ?? throw new ArgumentException("No serializer for type `Int` found.");
@@ -73,7 +73,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (typeName?.Equals("Product", System.StringComparison.Ordinal) ?? false)
             {
-                return new ProductData(typeName, Deserialize_NonNullableICreateOptions_ProductOptionsCreate_Product_OptionsNonNullableArray(obj.GetPropertyOrNull("options")), null, null, null, null, null, null, default, null, null, null, default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductStatus?), null, null, null, null);
+                return new ProductData(typeName, Deserialize_NonNullableICreateOptions_ProductOptionsCreate_Product_OptionsNonNullableArray(obj.GetPropertyOrNull("options")), null, null, null, null, null, null, default, null, null, null, default(global::Renraro.ShopifyConnector.ShopifyApiClient.ProductStatus?), null, null, null, null);
             }
 
             throw new NotSupportedException();

@@ -5,16 +5,16 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public partial class DeleteMediaResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteMediaResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteMediaResult>
     {
         public DeleteMediaResultFactory()
         {
         }
 
         Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; }
-            = typeof(global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMediaResult);
+            = typeof(global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMediaResult);
 
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteMediaResult Create(
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteMediaResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is not
@@ -24,23 +24,23 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                     "DeleteMediaResultInfo expected.");
             }
 
-            return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteMediaResult(
+            return new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteMediaResult(
                 MapIDeleteMedia_ProductDeleteMedia(
                 info.ProductDeleteMedia)
             );
         }
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia MapIDeleteMedia_ProductDeleteMedia(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductDeleteMediaPayloadData? data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia MapIDeleteMedia_ProductDeleteMedia(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductDeleteMediaPayloadData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia? entity = null;
 
             if (data?.__typename.Equals("ProductDeleteMediaPayload", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteMedia_ProductDeleteMedia_ProductDeleteMediaPayload(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteMedia_ProductDeleteMedia_ProductDeleteMediaPayload(
                     data.DeletedMediaIds,
                     data.DeletedProductImageIds,
                     MapNonNullableIDeleteMedia_ProductDeleteMedia_MediaUserErrorsNonNullableArray(
@@ -57,14 +57,14 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_MediaUserErrors> MapNonNullableIDeleteMedia_ProductDeleteMedia_MediaUserErrorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaUserErrorData> list)
+        private global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_MediaUserErrors> MapNonNullableIDeleteMedia_ProductDeleteMedia_MediaUserErrorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaUserErrorData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var items = new System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_MediaUserErrors>();
+            var items = new System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_MediaUserErrors>();
 
             foreach (global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaUserErrorData item in list)
             {
@@ -73,13 +73,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             return items;
         }
-        private Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_MediaUserErrors MapNonNullableIDeleteMedia_ProductDeleteMedia_MediaUserErrors(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaUserErrorData data)
+        private Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_MediaUserErrors MapNonNullableIDeleteMedia_ProductDeleteMedia_MediaUserErrors(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaUserErrorData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_MediaUserErrors? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_MediaUserErrors? entity = null;
 
             if (data.__typename.Equals("MediaUserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteMedia_ProductDeleteMedia_MediaUserErrors_MediaUserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteMedia_ProductDeleteMedia_MediaUserErrors_MediaUserError(
                     data.Field,
                     data.Message ?? throw new global::System.ArgumentNullException());
             }
@@ -92,14 +92,14 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_UserErrors> MapNonNullableIDeleteMedia_ProductDeleteMedia_UserErrorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData> list)
+        private global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_UserErrors> MapNonNullableIDeleteMedia_ProductDeleteMedia_UserErrorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var items = new System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_UserErrors>();
+            var items = new System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_UserErrors>();
 
             foreach (global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData item in list)
             {
@@ -108,13 +108,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             return items;
         }
-        private Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_UserErrors MapNonNullableIDeleteMedia_ProductDeleteMedia_UserErrors(global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData data)
+        private Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_UserErrors MapNonNullableIDeleteMedia_ProductDeleteMedia_UserErrors(global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteMedia_ProductDeleteMedia_UserErrors? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteMedia_ProductDeleteMedia_UserErrors? entity = null;
 
             if (data.__typename.Equals("UserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteMedia_ProductDeleteMedia_UserErrors_UserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteMedia_ProductDeleteMedia_UserErrors_UserError(
                     data.Field,
                     data.Message ?? throw new global::System.ArgumentNullException());
             }

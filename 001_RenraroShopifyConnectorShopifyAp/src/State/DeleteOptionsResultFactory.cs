@@ -5,16 +5,16 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public partial class DeleteOptionsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteOptionsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteOptionsResult>
     {
         public DeleteOptionsResultFactory()
         {
         }
 
         Type global::StrawberryShake.IOperationResultDataFactory.ResultType { get; }
-            = typeof(global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteOptionsResult);
+            = typeof(global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteOptionsResult);
 
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteOptionsResult Create(
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteOptionsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot snapshot = null)
         {
             if (dataInfo is not
@@ -24,23 +24,23 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                     "DeleteOptionsResultInfo expected.");
             }
 
-            return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteOptionsResult(
+            return new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteOptionsResult(
                 MapIDeleteOptions_ProductOptionsDelete(
                 info.ProductOptionsDelete)
             );
         }
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteOptions_ProductOptionsDelete MapIDeleteOptions_ProductOptionsDelete(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsDeletePayloadData? data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteOptions_ProductOptionsDelete MapIDeleteOptions_ProductOptionsDelete(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsDeletePayloadData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteOptions_ProductOptionsDelete? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteOptions_ProductOptionsDelete? entity = null;
 
             if (data?.__typename.Equals("ProductOptionsDeletePayload", global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteOptions_ProductOptionsDelete_ProductOptionsDeletePayload(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteOptions_ProductOptionsDelete_ProductOptionsDeletePayload(
                     MapNonNullableIDeleteOptions_ProductOptionsDelete_UserErrorsNonNullableArray(
                         data.UserErrors ?? throw new global::System.ArgumentNullException()));
             }
@@ -53,14 +53,14 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteOptions_ProductOptionsDelete_UserErrors> MapNonNullableIDeleteOptions_ProductOptionsDelete_UserErrorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsDeleteUserErrorData> list)
+        private global::System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.IDeleteOptions_ProductOptionsDelete_UserErrors> MapNonNullableIDeleteOptions_ProductOptionsDelete_UserErrorsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsDeleteUserErrorData> list)
         {
             if (list is null)
             {
                 throw new ArgumentNullException();
             }
 
-            var items = new System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteOptions_ProductOptionsDelete_UserErrors>();
+            var items = new System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteOptions_ProductOptionsDelete_UserErrors>();
 
             foreach (global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsDeleteUserErrorData item in list)
             {
@@ -69,13 +69,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             return items;
         }
-        private Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteOptions_ProductOptionsDelete_UserErrors MapNonNullableIDeleteOptions_ProductOptionsDelete_UserErrors(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsDeleteUserErrorData data)
+        private Renraro.ShopifyConnector.ShopifyApiClient.IDeleteOptions_ProductOptionsDelete_UserErrors MapNonNullableIDeleteOptions_ProductOptionsDelete_UserErrors(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionsDeleteUserErrorData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDeleteOptions_ProductOptionsDelete_UserErrors? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IDeleteOptions_ProductOptionsDelete_UserErrors? entity = null;
 
             if (data.__typename.Equals("ProductOptionsDeleteUserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteOptions_ProductOptionsDelete_UserErrors_ProductOptionsDeleteUserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteOptions_ProductOptionsDelete_UserErrors_ProductOptionsDeleteUserError(
                     data.Field,
                     data.Message ?? throw new global::System.ArgumentNullException(),
                     data.Code);

@@ -27,7 +27,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         {
             if (dataInfo is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProductResultInfo info_0)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProductResult(
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteProductResult(
                     MapIDeleteProduct_ProductDelete(
                         info_0.ProductDelete));
             }
@@ -51,7 +51,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal) == true)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProduct_ProductDelete_ProductDeletePayload(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteProduct_ProductDelete_ProductDeletePayload(
                         data.DeletedProductId
                         , MapNonNullableIDeleteProduct_ProductDelete_UserErrorsNonNullableArray(
                             data.UserErrors ?? throw new global::System.ArgumentNullException()));
@@ -96,7 +96,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProduct_ProductDelete_UserErrors_UserError(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteProduct_ProductDelete_UserErrors_UserError(
                         data.Field
                         , data.Message ?? throw new global::System.ArgumentNullException());
             }

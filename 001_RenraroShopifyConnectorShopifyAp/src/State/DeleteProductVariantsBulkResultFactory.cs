@@ -27,7 +27,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         {
             if (dataInfo is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProductVariantsBulkResultInfo info_0)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProductVariantsBulkResult(
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteProductVariantsBulkResult(
                     MapIDeleteProductVariantsBulk_ProductVariantsBulkDelete(
                         info_0.ProductVariantsBulkDelete));
             }
@@ -52,7 +52,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal) == true)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProductVariantsBulk_ProductVariantsBulkDelete_ProductVariantsBulkDeletePayload(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteProductVariantsBulk_ProductVariantsBulkDelete_ProductVariantsBulkDeletePayload(
                         MapNonNullableIDeleteProductVariantsBulk_ProductVariantsBulkDelete_UserErrorsNonNullableArray(
                             data.UserErrors ?? throw new global::System.ArgumentNullException()));
             }
@@ -97,7 +97,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteProductVariantsBulk_ProductVariantsBulkDelete_UserErrors_ProductVariantsBulkDeleteUserError(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteProductVariantsBulk_ProductVariantsBulkDelete_UserErrors_ProductVariantsBulkDeleteUserError(
                         data.Field
                         , data.Message ?? throw new global::System.ArgumentNullException());
             }

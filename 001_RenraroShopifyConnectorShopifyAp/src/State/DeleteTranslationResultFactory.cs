@@ -27,7 +27,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         {
             if (dataInfo is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteTranslationResultInfo info_0)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteTranslationResult(
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteTranslationResult(
                     MapIDeleteTranslation_TranslationsRemove(
                         info_0.TranslationsRemove));
             }
@@ -52,7 +52,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal) == true)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteTranslation_TranslationsRemove_TranslationsRemovePayload(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteTranslation_TranslationsRemove_TranslationsRemovePayload(
                         MapNonNullableIDeleteTranslation_TranslationsRemove_UserErrorsNonNullableArray(
                             data.UserErrors ?? throw new global::System.ArgumentNullException()));
             }
@@ -97,7 +97,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeleteTranslation_TranslationsRemove_UserErrors_TranslationUserError(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.DeleteTranslation_TranslationsRemove_UserErrors_TranslationUserError(
                         data.Message ?? throw new global::System.ArgumentNullException()
                         , data.Field);
             }

@@ -27,7 +27,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         {
             if (dataInfo is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollectionResultInfo info_0)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollectionResult(
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollectionResult(
                     MapIGetCollection_Collection(
                         info_0.Collection));
             }
@@ -50,7 +50,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 "Collection"
                 , global::System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollection_Collection_Collection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollection_Collection_Collection(
                     MapNonNullableIGetCollection_Collection_Metafields(
                         data.Metafields ?? throw new global::System.ArgumentNullException()));
             }
@@ -72,7 +72,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollection_Collection_Metafields_MetafieldConnection(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollection_Collection_Metafields_MetafieldConnection(
                         MapNonNullableIGetCollection_Collection_Metafields_NodesNonNullableArray(
                             data.Nodes ?? throw new global::System.ArgumentNullException()));
             }
@@ -117,7 +117,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollection_Collection_Metafields_Nodes_Metafield(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollection_Collection_Metafields_Nodes_Metafield(
                         data.Id ?? throw new global::System.ArgumentNullException()
                         , data.Type ?? throw new global::System.ArgumentNullException()
                         , data.Key ?? throw new global::System.ArgumentNullException()

@@ -27,7 +27,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         {
             if (dataInfo is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollectionsResultInfo info_0)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollectionsResult(
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollectionsResult(
                     MapNonNullableIGetCollections_Collections(
                         info_0.Collections));
             }
@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollections_Collections_CollectionConnection(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollections_Collections_CollectionConnection(
                         MapNonNullableIGetCollections_Collections_EdgesNonNullableArray(
                             data.Edges ?? throw new global::System.ArgumentNullException())
                         , MapNonNullableIGetCollections_Collections_PageInfo(
@@ -94,7 +94,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollections_Collections_Edges_CollectionEdge(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollections_Collections_Edges_CollectionEdge(
                         data.Cursor ?? throw new global::System.ArgumentNullException()
                         , MapNonNullableIGetCollections_Collections_Edges_Node(
                             data.Node ?? throw new global::System.ArgumentNullException()));
@@ -118,7 +118,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollections_Collections_Edges_Node_Collection(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollections_Collections_Edges_Node_Collection(
                         data.Id ?? throw new global::System.ArgumentNullException()
                         , data.Title ?? throw new global::System.ArgumentNullException()
                         , MapNonNullableIGetCollections_Collections_Edges_Node_Metafields(
@@ -146,7 +146,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollections_Collections_Edges_Node_Metafields_MetafieldConnection(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollections_Collections_Edges_Node_Metafields_MetafieldConnection(
                         MapNonNullableIGetCollections_Collections_Edges_Node_Metafields_NodesNonNullableArray(
                             data.Nodes ?? throw new global::System.ArgumentNullException()));
             }
@@ -191,7 +191,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollections_Collections_Edges_Node_Metafields_Nodes_Metafield(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollections_Collections_Edges_Node_Metafields_Nodes_Metafield(
                         data.Id ?? throw new global::System.ArgumentNullException()
                         , data.Key ?? throw new global::System.ArgumentNullException()
                         , data.Value ?? throw new global::System.ArgumentNullException());
@@ -219,7 +219,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal) == true)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollections_Collections_Edges_Node_AvailablePublicationsCount_Count(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollections_Collections_Edges_Node_AvailablePublicationsCount_Count(
                         data.Count ?? throw new global::System.ArgumentNullException());
             }
             else
@@ -241,7 +241,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetCollections_Collections_PageInfo_PageInfo(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetCollections_Collections_PageInfo_PageInfo(
                         data.HasNextPage ?? throw new global::System.ArgumentNullException()
                         , data.EndCursor);
             }

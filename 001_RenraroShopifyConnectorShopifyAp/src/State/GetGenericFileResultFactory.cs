@@ -27,7 +27,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         {
             if (dataInfo is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFileResultInfo info_0)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFileResult(
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFileResult(
                     MapNonNullableIGetGenericFile_Files(
                         info_0.Files));
             }
@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_FileConnection(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_FileConnection(
                         MapNonNullableIGetGenericFile_Files_EdgesNonNullableArray(
                             data.Edges ?? throw new global::System.ArgumentNullException())
                         , MapNonNullableIGetGenericFile_Files_PageInfo(
@@ -94,7 +94,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_Edges_FileEdge(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_Edges_FileEdge(
                         MapNonNullableIGetGenericFile_Files_Edges_Node(
                             data.Node ?? throw new global::System.ArgumentNullException()));
             }
@@ -116,12 +116,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 info_1)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_Edges_Node_ExternalVideo();
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_Edges_Node_ExternalVideo();
             }
             else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GenericFileData info_2)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_Edges_Node_GenericFile(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_Edges_Node_GenericFile(
                         info_2.Id ?? throw new global::System.ArgumentNullException()
                         , info_2.Url);
             }
@@ -129,18 +129,18 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 info_3)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_Edges_Node_MediaImage();
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_Edges_Node_MediaImage();
             }
             else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.Model3dData 
                 info_4)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_Edges_Node_Model3d();
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_Edges_Node_Model3d();
             }
             else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.VideoData info_5)
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_Edges_Node_Video();
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_Edges_Node_Video();
             }
             else
             {
@@ -161,7 +161,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 , global::System.StringComparison.Ordinal))
             {
                 entity =
-                    new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetGenericFile_Files_PageInfo_PageInfo(
+                    new global::Renraro.ShopifyConnector.ShopifyApiClient.GetGenericFile_Files_PageInfo_PageInfo(
                         data.HasNextPage ?? throw new global::System.ArgumentNullException()
                         , data.EndCursor);
             }

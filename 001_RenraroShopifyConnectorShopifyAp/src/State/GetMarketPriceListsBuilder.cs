@@ -12,7 +12,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class GetMarketPriceListsBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMarketPriceListsResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMarketPriceListsResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
@@ -20,7 +20,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _iDParser;
 
         public GetMarketPriceListsBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMarketPriceListsResult> resultDataFactory
+            global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMarketPriceListsResult> resultDataFactory
             , global::StrawberryShake.Serialization.ISerializerResolver serializerResolver
         ) : base()
         {
@@ -31,7 +31,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             _iDParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("ID") ?? throw new global::System.ArgumentException("No serializer for type `ID` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMarketPriceListsResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMarketPriceListsResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
         {
@@ -161,7 +161,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::System.String? typeName = ((global::System.Text.Json.JsonElement)obj).GetProperty("__typename").GetString();
             if (typeName?.Equals("PriceList", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.PriceListData(typeName, Deserialize_NonNullableString(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("id")), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.CurrencyCode?), null);
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.PriceListData(typeName, Deserialize_NonNullableString(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("id")), default(global::Renraro.ShopifyConnector.ShopifyApiClient.CurrencyCode?), null);
             }
 
             throw new System.NotSupportedException();

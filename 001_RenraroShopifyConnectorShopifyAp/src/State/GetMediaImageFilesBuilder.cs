@@ -12,7 +12,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class GetMediaImageFilesBuilder
-        : global::StrawberryShake.OperationResultBuilder<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFilesResult>
+        : global::StrawberryShake.OperationResultBuilder<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFilesResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
@@ -21,7 +21,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.Uri> _uRLParser;
 
         public GetMediaImageFilesBuilder(
-            global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFilesResult> resultDataFactory
+            global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFilesResult> resultDataFactory
             , global::StrawberryShake.Serialization.ISerializerResolver serializerResolver
         ) : base()
         {
@@ -33,7 +33,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             _uRLParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.Uri>("URL") ?? throw new global::System.ArgumentException("No serializer for type `URL` found.");
         }
 
-        protected override global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFilesResult> ResultDataFactory { get; }
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFilesResult> ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
         {
@@ -117,7 +117,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::System.String? typeName = ((global::System.Text.Json.JsonElement)obj).GetProperty("__typename").GetString();
             if (typeName?.Equals("ExternalVideo", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.ExternalVideoData(typeName, default(global::System.String?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaContentType?), null);
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.ExternalVideoData(typeName, default(global::System.String?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaContentType?), null);
             }
 
             if (typeName?.Equals("GenericFile", global::System.StringComparison.Ordinal) ?? false)
@@ -127,17 +127,17 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (typeName?.Equals("MediaImage", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaImageData(typeName, Deserialize_NonNullableString(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("id")), Deserialize_IGetMediaImageFiles_Files_Edges_Node_Image(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("image")), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaContentType?), null, null);
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaImageData(typeName, Deserialize_NonNullableString(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("id")), Deserialize_IGetMediaImageFiles_Files_Edges_Node_Image(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("image")), null, default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaContentType?), null, null);
             }
 
             if (typeName?.Equals("Model3d", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.Model3dData(typeName, default(global::System.String?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaContentType?), null);
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.Model3dData(typeName, default(global::System.String?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaContentType?), null);
             }
 
             if (typeName?.Equals("Video", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.VideoData(typeName, default(global::System.String?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaContentType?), null);
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.VideoData(typeName, default(global::System.String?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus?), default(global::Renraro.ShopifyConnector.ShopifyApiClient.MediaContentType?), null);
             }
 
             throw new System.NotSupportedException();

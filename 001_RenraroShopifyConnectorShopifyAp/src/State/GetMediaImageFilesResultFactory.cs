@@ -14,7 +14,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class GetMediaImageFilesResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFilesResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFilesResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         /// <summary>
@@ -42,22 +42,22 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         /// <returns>
         /// Returns an immutable operation result data set.
         /// </returns>
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFilesResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFilesResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is GetMediaImageFilesResultInfo casted)
             {
                 return new GetMediaImageFilesResult(
-                    (global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files)MapNonNullableIGetMediaImageFiles_Files(casted.Files));
+                    (global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files)MapNonNullableIGetMediaImageFiles_Files(casted.Files));
             }
             throw new System.ArgumentException("GetMediaImageFilesResultInfo expected.");
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files MapNonNullableIGetMediaImageFiles_Files(global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileConnectionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files MapNonNullableIGetMediaImageFiles_Files(global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileConnectionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files? entity = null;
             if (data.__typename.Equals("FileConnection", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_FileConnection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_FileConnection(
                     MapNonNullableIGetMediaImageFiles_Files_EdgesNonNullableArray(data.Edges ?? throw new System.ArgumentNullException()),
                     MapNonNullableIGetMediaImageFiles_Files_PageInfo(data.PageInfo ?? throw new System.ArgumentNullException()));
             }
@@ -68,13 +68,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges> MapNonNullableIGetMediaImageFiles_Files_EdgesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileEdgeData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges> MapNonNullableIGetMediaImageFiles_Files_EdgesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileEdgeData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetMediaImageFiles_Files_Edges(item));
@@ -82,12 +82,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges MapNonNullableIGetMediaImageFiles_Files_Edges(global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileEdgeData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges MapNonNullableIGetMediaImageFiles_Files_Edges(global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileEdgeData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges? entity = null;
             if (data.__typename.Equals("FileEdge", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_Edges_FileEdge(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_Edges_FileEdge(
                     MapNonNullableIGetMediaImageFiles_Files_Edges_Node(data.Node ?? throw new System.ArgumentNullException()));
             }
             else
@@ -97,30 +97,30 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges_Node MapNonNullableIGetMediaImageFiles_Files_Edges_Node(global::Renraro.ShopifyConnector.ShopifyApiClient.State.IFileData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges_Node MapNonNullableIGetMediaImageFiles_Files_Edges_Node(global::Renraro.ShopifyConnector.ShopifyApiClient.State.IFileData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges_Node entity;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges_Node entity;
             if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ExternalVideoData t0)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_Edges_Node_ExternalVideo();
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_Edges_Node_ExternalVideo();
             }
             else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GenericFileData t1)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_Edges_Node_GenericFile();
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_Edges_Node_GenericFile();
             }
             else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaImageData t2)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_Edges_Node_MediaImage(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_Edges_Node_MediaImage(
                     t2.Id ?? throw new System.ArgumentNullException(),
                     MapIGetMediaImageFiles_Files_Edges_Node_Image(t2.Image));
             }
             else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.Model3dData t3)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_Edges_Node_Model3d();
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_Edges_Node_Model3d();
             }
             else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.VideoData t4)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_Edges_Node_Video();
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_Edges_Node_Video();
             }
             else
             {
@@ -129,16 +129,16 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges_Node_Image? MapIGetMediaImageFiles_Files_Edges_Node_Image(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ImageData? data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges_Node_Image? MapIGetMediaImageFiles_Files_Edges_Node_Image(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ImageData? data)
         {
             if (data == null)
             {
                 return null;
             }
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_Edges_Node_Image? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_Edges_Node_Image? entity = null;
             if (data?.__typename.Equals("Image", System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_Edges_Node_Image_Image(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_Edges_Node_Image_Image(
                     data.Url ?? throw new System.ArgumentNullException());
             }
             else
@@ -148,9 +148,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_PageInfo MapNonNullableIGetMediaImageFiles_Files_PageInfo(global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_PageInfo MapNonNullableIGetMediaImageFiles_Files_PageInfo(global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMediaImageFiles_Files_PageInfo? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMediaImageFiles_Files_PageInfo? entity = null;
             if (data.__typename.Equals("PageInfo", System.StringComparison.Ordinal))
             {
                 var t0 = data.HasNextPage;
@@ -158,7 +158,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 {
                     throw new System.ArgumentNullException();
                 }
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMediaImageFiles_Files_PageInfo_PageInfo(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMediaImageFiles_Files_PageInfo_PageInfo(
                     (bool)t0, data.EndCursor);
             }
             else

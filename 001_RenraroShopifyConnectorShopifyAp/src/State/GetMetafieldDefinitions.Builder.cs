@@ -13,7 +13,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
     public class GetMetafieldDefinitionsBuilder : global::StrawberryShake.OperationResultBuilder<IGetMetafieldDefinitionsResult>
     {
-        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldOwnerType> _metafieldOwnerTypeParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldOwnerType> _metafieldOwnerTypeParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Boolean, global::System.Boolean> _booleanParser;
@@ -25,7 +25,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             ISerializerResolver serializerResolver)
         {
             ResultDataFactory = resultDataFactory ?? throw new ArgumentNullException(nameof(resultDataFactory));
-            _metafieldOwnerTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldOwnerType>("MetafieldOwnerType") ?? throw new ArgumentException("No serializer for type `MetafieldOwnerType` found.");
+            _metafieldOwnerTypeParser = serializerResolver.GetLeafValueParser<global::System.String, global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldOwnerType>("MetafieldOwnerType") ?? throw new ArgumentException("No serializer for type `MetafieldOwnerType` found.");
             _intParser = serializerResolver.GetLeafValueParser<global::System.Int32, global::System.Int32>("Int") ?? throw new ArgumentException("No serializer for type `Int` found.");
             _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ?? throw new ArgumentException("No serializer for type `String` found.");
             _booleanParser = serializerResolver.GetLeafValueParser<global::System.Boolean, global::System.Boolean>("Boolean") ?? throw new ArgumentException("No serializer for type `Boolean` found.");

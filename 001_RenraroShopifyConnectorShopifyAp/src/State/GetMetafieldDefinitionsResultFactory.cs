@@ -14,7 +14,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class GetMetafieldDefinitionsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMetafieldDefinitionsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.GetMetafieldDefinitionsResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         /// <summary>
@@ -42,22 +42,22 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         /// <returns>
         /// Returns an immutable operation result data set.
         /// </returns>
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMetafieldDefinitionsResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.GetMetafieldDefinitionsResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is GetMetafieldDefinitionsResultInfo casted)
             {
                 return new GetMetafieldDefinitionsResult(
-                    (global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions)MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions(casted.MetafieldDefinitions));
+                    (global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions)MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions(casted.MetafieldDefinitions));
             }
             throw new System.ArgumentException("GetMetafieldDefinitionsResultInfo expected.");
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionConnectionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionConnectionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions? entity = null;
             if (data.__typename.Equals("MetafieldDefinitionConnection", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMetafieldDefinitions_MetafieldDefinitions_MetafieldDefinitionConnection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMetafieldDefinitions_MetafieldDefinitions_MetafieldDefinitionConnection(
                     MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_EdgesNonNullableArray(data.Edges ?? throw new System.ArgumentNullException()),
                     MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_PageInfo(data.PageInfo ?? throw new System.ArgumentNullException()));
             }
@@ -68,13 +68,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges> MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_EdgesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionEdgeData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges> MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_EdgesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionEdgeData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges(item));
@@ -82,12 +82,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionEdgeData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionEdgeData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges? entity = null;
             if (data.__typename.Equals("MetafieldDefinitionEdge", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMetafieldDefinitions_MetafieldDefinitions_Edges_MetafieldDefinitionEdge(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMetafieldDefinitions_MetafieldDefinitions_Edges_MetafieldDefinitionEdge(
                     MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node(data.Node ?? throw new System.ArgumentNullException()));
             }
             else
@@ -97,12 +97,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node? entity = null;
             if (data.__typename.Equals("MetafieldDefinition", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_MetafieldDefinition(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_MetafieldDefinition(
                     data.Id ?? throw new System.ArgumentNullException(),
                     data.Namespace ?? throw new System.ArgumentNullException(),
                     data.Key ?? throw new System.ArgumentNullException(),
@@ -116,12 +116,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionTypeData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldDefinitionTypeData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type? entity = null;
             if (data.__typename.Equals("MetafieldDefinitionType", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type_MetafieldDefinitionType(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMetafieldDefinitions_MetafieldDefinitions_Edges_Node_Type_MetafieldDefinitionType(
                     data.Name ?? throw new System.ArgumentNullException());
             }
             else
@@ -131,9 +131,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_PageInfo MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_PageInfo(global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_PageInfo MapNonNullableIGetMetafieldDefinitions_MetafieldDefinitions_PageInfo(global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetMetafieldDefinitions_MetafieldDefinitions_PageInfo? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetMetafieldDefinitions_MetafieldDefinitions_PageInfo? entity = null;
             if (data.__typename.Equals("PageInfo", System.StringComparison.Ordinal))
             {
                 var t0 = data.HasNextPage;
@@ -141,7 +141,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 {
                     throw new System.ArgumentNullException();
                 }
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetMetafieldDefinitions_MetafieldDefinitions_PageInfo_PageInfo(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetMetafieldDefinitions_MetafieldDefinitions_PageInfo_PageInfo(
                     (bool)t0, data.EndCursor);
             }
             else

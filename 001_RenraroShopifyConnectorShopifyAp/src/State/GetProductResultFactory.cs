@@ -14,7 +14,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class GetProductResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProductResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.GetProductResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         /// <summary>
@@ -42,30 +42,31 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         /// <returns>
         /// Returns an immutable operation result data set.
         /// </returns>
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProductResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.GetProductResult Create(global::StrawberryShake.IOperationResultDataInfo dataInfo, global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
             if (dataInfo is GetProductResultInfo casted)
             {
                 return new GetProductResult(
-                    (global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product?)MapIGetProduct_Product(casted.Product));
+                    (global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product?)MapIGetProduct_Product(casted.Product));
             }
             throw new System.ArgumentException("GetProductResultInfo expected.");
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product? MapIGetProduct_Product(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product? MapIGetProduct_Product(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? data)
         {
             if (data == null)
             {
                 return null;
             }
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product? entity = null;
             if (data?.__typename.Equals("Product", System.StringComparison.Ordinal) == true)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Product(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Product(
                     MapNonNullableIGetProduct_Product_Collections(data.Collections ?? throw new System.ArgumentNullException()),
                     MapNonNullableIGetProduct_Product_Metafields(data.Metafields ?? throw new System.ArgumentNullException()),
                     MapNonNullableIGetProduct_Product_Media(data.Media ?? throw new System.ArgumentNullException()),
-                    MapNonNullableIGetProduct_Product_OptionsNonNullableArray(data.Options ?? throw new System.ArgumentNullException()));
+                    MapNonNullableIGetProduct_Product_OptionsNonNullableArray(data.Options ?? throw new System.ArgumentNullException()),
+                    MapIGetProduct_Product_VideoSourceUrls(data.VideoSourceUrls));
             }
             else
             {
@@ -74,12 +75,31 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections MapNonNullableIGetProduct_Product_Collections(global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionConnectionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_VideoSourceUrls? MapIGetProduct_Product_VideoSourceUrls(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData? data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections? entity = null;
+            if (data == null)
+            {
+                return null;
+            }
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_VideoSourceUrls? entity = null;
+            if (data?.__typename.Equals("Metafield", System.StringComparison.Ordinal) == true)
+            {
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_VideoSourceUrls_Metafield(
+                    data.Value ?? throw new System.ArgumentNullException());
+            }
+            else
+            {
+                throw new System.NotSupportedException();
+            }
+            return entity;
+        }
+
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections MapNonNullableIGetProduct_Product_Collections(global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionConnectionData data)
+        {
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections? entity = null;
             if (data.__typename.Equals("CollectionConnection", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Collections_CollectionConnection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Collections_CollectionConnection(
                     MapNonNullableIGetProduct_Product_Collections_EdgesNonNullableArray(data.Edges ?? throw new System.ArgumentNullException()));
             }
             else
@@ -89,13 +109,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections_Edges> MapNonNullableIGetProduct_Product_Collections_EdgesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionEdgeData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections_Edges> MapNonNullableIGetProduct_Product_Collections_EdgesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionEdgeData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections_Edges>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections_Edges>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetProduct_Product_Collections_Edges(item));
@@ -103,12 +123,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections_Edges MapNonNullableIGetProduct_Product_Collections_Edges(global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionEdgeData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections_Edges MapNonNullableIGetProduct_Product_Collections_Edges(global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionEdgeData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections_Edges? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections_Edges? entity = null;
             if (data.__typename.Equals("CollectionEdge", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Collections_Edges_CollectionEdge(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Collections_Edges_CollectionEdge(
                     MapNonNullableIGetProduct_Product_Collections_Edges_Node(data.Node ?? throw new System.ArgumentNullException()));
             }
             else
@@ -118,12 +138,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections_Edges_Node MapNonNullableIGetProduct_Product_Collections_Edges_Node(global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections_Edges_Node MapNonNullableIGetProduct_Product_Collections_Edges_Node(global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Collections_Edges_Node? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Collections_Edges_Node? entity = null;
             if (data.__typename.Equals("Collection", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Collections_Edges_Node_Collection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Collections_Edges_Node_Collection(
                     data.Id ?? throw new System.ArgumentNullException());
             }
             else
@@ -133,12 +153,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Metafields MapNonNullableIGetProduct_Product_Metafields(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldConnectionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Metafields MapNonNullableIGetProduct_Product_Metafields(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldConnectionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Metafields? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Metafields? entity = null;
             if (data.__typename.Equals("MetafieldConnection", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Metafields_MetafieldConnection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Metafields_MetafieldConnection(
                     MapNonNullableIGetProduct_Product_Metafields_NodesNonNullableArray(data.Nodes ?? throw new System.ArgumentNullException()));
             }
             else
@@ -148,13 +168,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Metafields_Nodes> MapNonNullableIGetProduct_Product_Metafields_NodesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Metafields_Nodes> MapNonNullableIGetProduct_Product_Metafields_NodesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Metafields_Nodes>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Metafields_Nodes>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetProduct_Product_Metafields_Nodes(item));
@@ -162,12 +182,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Metafields_Nodes MapNonNullableIGetProduct_Product_Metafields_Nodes(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Metafields_Nodes MapNonNullableIGetProduct_Product_Metafields_Nodes(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Metafields_Nodes? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Metafields_Nodes? entity = null;
             if (data.__typename.Equals("Metafield", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Metafields_Nodes_Metafield(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Metafields_Nodes_Metafield(
                     data.Id ?? throw new System.ArgumentNullException(),
                     data.Type ?? throw new System.ArgumentNullException(),
                     data.Key ?? throw new System.ArgumentNullException(),
@@ -180,12 +200,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media MapNonNullableIGetProduct_Product_Media(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaConnectionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media MapNonNullableIGetProduct_Product_Media(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaConnectionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media? entity = null;
             if (data.__typename.Equals("MediaConnection", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Media_MediaConnection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Media_MediaConnection(
                     MapNonNullableIGetProduct_Product_Media_NodesNonNullableArray(data.Nodes ?? throw new System.ArgumentNullException()));
             }
             else
@@ -195,13 +215,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes> MapNonNullableIGetProduct_Product_Media_NodesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes> MapNonNullableIGetProduct_Product_Media_NodesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetProduct_Product_Media_Nodes(item));
@@ -209,9 +229,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes MapNonNullableIGetProduct_Product_Media_Nodes(global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes MapNonNullableIGetProduct_Product_Media_Nodes(global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes entity;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes entity;
             if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ExternalVideoData t0)
             {
                 if (!t0.Status.HasValue)
@@ -222,7 +242,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 {
                     throw new System.ArgumentNullException();
                 }
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Media_Nodes_ExternalVideo(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Media_Nodes_ExternalVideo(
                     t0.Id ?? throw new System.ArgumentNullException(),
                     t0.Status.Value,
                     t0.MediaContentType.Value);
@@ -237,7 +257,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 {
                     throw new System.ArgumentNullException();
                 }
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Media_Nodes_MediaImage(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Media_Nodes_MediaImage(
                     t1.Id ?? throw new System.ArgumentNullException(),
                     t1.Status.Value,
                     t1.MediaContentType.Value,
@@ -253,7 +273,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 {
                     throw new System.ArgumentNullException();
                 }
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Media_Nodes_Model3d(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Media_Nodes_Model3d(
                     t2.Id ?? throw new System.ArgumentNullException(),
                     t2.Status.Value,
                     t2.MediaContentType.Value);
@@ -268,7 +288,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 {
                     throw new System.ArgumentNullException();
                 }
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Media_Nodes_Video(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Media_Nodes_Video(
                     t3.Id ?? throw new System.ArgumentNullException(),
                     t3.Status.Value,
                     t3.MediaContentType.Value);
@@ -280,12 +300,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes_Metafields MapNonNullableIGetProduct_Product_Media_Nodes_Metafields(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldConnectionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes_Metafields MapNonNullableIGetProduct_Product_Media_Nodes_Metafields(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldConnectionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes_Metafields? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes_Metafields? entity = null;
             if (data.__typename.Equals("MetafieldConnection", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Media_Nodes_Metafields_MetafieldConnection(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Media_Nodes_Metafields_MetafieldConnection(
                     MapNonNullableIGetProduct_Product_Media_Nodes_Metafields_NodesNonNullableArray(data.Nodes ?? throw new System.ArgumentNullException()));
             }
             else
@@ -295,13 +315,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes_Metafields_Nodes> MapNonNullableIGetProduct_Product_Media_Nodes_Metafields_NodesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes_Metafields_Nodes> MapNonNullableIGetProduct_Product_Media_Nodes_Metafields_NodesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes_Metafields_Nodes>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes_Metafields_Nodes>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetProduct_Product_Media_Nodes_Metafields_Nodes(item));
@@ -309,12 +329,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes_Metafields_Nodes MapNonNullableIGetProduct_Product_Media_Nodes_Metafields_Nodes(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes_Metafields_Nodes MapNonNullableIGetProduct_Product_Media_Nodes_Metafields_Nodes(global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Media_Nodes_Metafields_Nodes? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Media_Nodes_Metafields_Nodes? entity = null;
             if (data.__typename.Equals("Metafield", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Media_Nodes_Metafields_Nodes_Metafield(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Media_Nodes_Metafields_Nodes_Metafield(
                     data.Id ?? throw new System.ArgumentNullException(),
                     data.Key ?? throw new System.ArgumentNullException(),
                     data.Value ?? throw new System.ArgumentNullException());
@@ -326,13 +346,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options> MapNonNullableIGetProduct_Product_OptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options> MapNonNullableIGetProduct_Product_OptionsNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetProduct_Product_Options(item));
@@ -340,9 +360,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options MapNonNullableIGetProduct_Product_Options(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options MapNonNullableIGetProduct_Product_Options(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options? entity = null;
             if (data.__typename.Equals("ProductOption", System.StringComparison.Ordinal))
             {
                 var t0 = data.Id;
@@ -360,7 +380,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 {
                     throw new System.ArgumentNullException();
                 }
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Options_ProductOption(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Options_ProductOption(
                     t0, t1, (int)t2,
                     MapNonNullableIGetProduct_Product_Options_OptionValuesNonNullableArray(data.OptionValues ?? throw new System.ArgumentNullException()));
             }
@@ -371,13 +391,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return entity;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options_OptionValues> MapNonNullableIGetProduct_Product_Options_OptionValuesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionValueData> list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options_OptionValues> MapNonNullableIGetProduct_Product_Options_OptionValuesNonNullableArray(global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionValueData> list)
         {
             if (list is null)
             {
                 throw new System.ArgumentNullException();
             }
-            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options_OptionValues>();
+            var buffer = new List<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options_OptionValues>();
             foreach (var item in list)
             {
                 buffer.Add(MapNonNullableIGetProduct_Product_Options_OptionValues(item));
@@ -385,12 +405,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return buffer;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options_OptionValues MapNonNullableIGetProduct_Product_Options_OptionValues(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionValueData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options_OptionValues MapNonNullableIGetProduct_Product_Options_OptionValues(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductOptionValueData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IGetProduct_Product_Options_OptionValues? entity = null;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IGetProduct_Product_Options_OptionValues? entity = null;
             if (data.__typename.Equals("ProductOptionValue", System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetProduct_Product_Options_OptionValues_ProductOptionValue(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetProduct_Product_Options_OptionValues_ProductOptionValue(
                     data.Id ?? throw new System.ArgumentNullException(),
                     data.Name ?? throw new System.ArgumentNullException());
             }

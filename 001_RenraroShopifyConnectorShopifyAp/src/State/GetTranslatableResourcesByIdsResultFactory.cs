@@ -28,12 +28,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceConnectionData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceConnectionData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds returnValue;
             if (data.__typename.Equals("TranslatableResourceConnection", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetTranslatableResourcesByIds_TranslatableResourcesByIds_TranslatableResourceConnection(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetTranslatableResourcesByIds_TranslatableResourcesByIds_TranslatableResourceConnection(
                     MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_NodesNonNullableArray(data.Nodes ?? throw new global::System.ArgumentNullException()),
                     MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_PageInfo(data.PageInfo ?? throw new global::System.ArgumentNullException()));
             }
@@ -46,7 +46,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes> MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_NodesNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceData> list)
         {
             if (list is null)
             {
@@ -63,12 +63,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes returnValue;
             if (data.__typename.Equals("TranslatableResource", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_TranslatableResource(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_TranslatableResource(
                     data.ResourceId ?? throw new global::System.ArgumentNullException(),
                     MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_TranslationsNonNullableArray(data.Translations ?? throw new global::System.ArgumentNullException()));
             }
@@ -81,7 +81,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_Translations> MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_TranslationsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.TranslationData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslationData> list)
         {
             if (list is null)
             {
@@ -98,7 +98,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_Translations MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_Translations(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.TranslationData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslationData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_Translations returnValue;
             if (data.__typename.Equals("Translation", global::System.StringComparison.Ordinal))
@@ -107,7 +107,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 var locale = data.Locale ?? throw new global::System.ArgumentNullException();
                 var value = data.Value;
                 var outdated = data.Outdated ?? throw new global::System.ArgumentNullException();
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_Translations_Translation(key, locale, value, outdated);
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetTranslatableResourcesByIds_TranslatableResourcesByIds_Nodes_Translations_Translation(key, locale, value, outdated);
             }
             else
             {
@@ -118,13 +118,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_PageInfo MapNonNullableIGetTranslatableResourcesByIds_TranslatableResourcesByIds_PageInfo(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.PageInfoData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResourcesByIds_TranslatableResourcesByIds_PageInfo returnValue;
             if (data.__typename.Equals("PageInfo", global::System.StringComparison.Ordinal))
             {
                 var hasNextPage = data.HasNextPage ?? throw new global::System.ArgumentNullException();
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetTranslatableResourcesByIds_TranslatableResourcesByIds_PageInfo_PageInfo(hasNextPage, data.EndCursor);
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetTranslatableResourcesByIds_TranslatableResourcesByIds_PageInfo_PageInfo(hasNextPage, data.EndCursor);
             }
             else
             {

@@ -8,12 +8,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class GetTranslatableResourcesByIdsResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
         public GetTranslatableResourcesByIdsResultInfo(
-            Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceConnectionData translatableResourcesByIds)
+            Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceConnectionData translatableResourcesByIds)
         {
             TranslatableResourcesByIds = translatableResourcesByIds;
         }
 
-        public Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceConnectionData TranslatableResourcesByIds { get; }
+        public Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceConnectionData TranslatableResourcesByIds { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => global::System.Array.Empty<StrawberryShake.EntityId>();
 

@@ -28,7 +28,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResources_TranslatableResource? MapIGetTranslatableResources_TranslatableResource(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceData? data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceData? data)
         {
             if (data is null)
             {
@@ -38,7 +38,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResources_TranslatableResource returnValue;
             if (data?.__typename.Equals("TranslatableResource", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetTranslatableResources_TranslatableResource_TranslatableResource(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetTranslatableResources_TranslatableResource_TranslatableResource(
                     data.ResourceId ?? throw new global::System.ArgumentNullException(),
                     MapNonNullableIGetTranslatableResources_TranslatableResource_TranslationsNonNullableArray(data.Translations ?? throw new global::System.ArgumentNullException()));
             }
@@ -51,7 +51,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResources_TranslatableResource_Translations> MapNonNullableIGetTranslatableResources_TranslatableResource_TranslationsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.TranslationData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslationData> list)
         {
             if (list is null)
             {
@@ -68,7 +68,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResources_TranslatableResource_Translations MapNonNullableIGetTranslatableResources_TranslatableResource_Translations(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.TranslationData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TranslationData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IGetTranslatableResources_TranslatableResource_Translations returnValue;
             if (data.__typename.Equals("Translation", global::System.StringComparison.Ordinal))
@@ -77,7 +77,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 var locale = data.Locale ?? throw new global::System.ArgumentNullException();
                 var value = data.Value;
                 var outdated = data.Outdated ?? throw new global::System.ArgumentNullException();
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetTranslatableResources_TranslatableResource_Translations_Translation(key, locale, value, outdated);
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.GetTranslatableResources_TranslatableResource_Translations_Translation(key, locale, value, outdated);
             }
             else
             {

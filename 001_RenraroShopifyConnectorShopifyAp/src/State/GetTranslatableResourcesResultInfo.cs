@@ -8,12 +8,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class GetTranslatableResourcesResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
         public GetTranslatableResourcesResultInfo(
-            Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceData? translatableResource)
+            Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceData? translatableResource)
         {
             TranslatableResource = translatableResource;
         }
 
-        public Renraro.ShopifyConnector.ShopifyApiClient.TranslatableResourceData? TranslatableResource { get; }
+        public Renraro.ShopifyConnector.ShopifyApiClient.State.TranslatableResourceData? TranslatableResource { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => global::System.Array.Empty<StrawberryShake.EntityId>();
 

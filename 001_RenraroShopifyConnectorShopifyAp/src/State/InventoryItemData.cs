@@ -21,12 +21,14 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         public InventoryItemData(
             string @__typename,
             string? @id = default,
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.InventoryLevelConnectionData? @inventoryLevels = default)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.InventoryLevelConnectionData? @inventoryLevels = default,
+            global::System.Object? @measurements = default)
         {
             this.__typename = @__typename ??
                 throw new global::System.ArgumentNullException(nameof(@__typename));
             this.Id = @id;
             this.InventoryLevels = @inventoryLevels;
+            this.Measurements = @measurements;
         }
 
         public string __typename { get; }
@@ -34,5 +36,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         public string? Id { get; }
 
         public global::Renraro.ShopifyConnector.ShopifyApiClient.State.InventoryLevelConnectionData? InventoryLevels { get; }
+
+        public global::System.Object? Measurements { get; }
     }
 }

@@ -205,7 +205,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public partial class PriceListData
         : global::Renraro.ShopifyConnector.ShopifyApiClient.State.INodeData
     {
-        public PriceListData(string __typename, string? id = null, global::Renraro.ShopifyConnector.ShopifyApiClient.State.CurrencyCode? currency = default, global::Renraro.ShopifyConnector.ShopifyApiClient.State.PriceListPriceConnectionData? prices = null)
+        public PriceListData(string __typename, string? id = null, global::Renraro.ShopifyConnector.ShopifyApiClient.CurrencyCode? currency = default, global::Renraro.ShopifyConnector.ShopifyApiClient.State.PriceListPriceConnectionData? prices = null)
         {
             this.__typename = __typename ?? throw new global::System.ArgumentNullException(nameof(__typename));
             Id = id;
@@ -217,7 +217,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         public string? Id { get; }
 
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.CurrencyCode? Currency { get; }
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.CurrencyCode? Currency { get; }
 
         public global::Renraro.ShopifyConnector.ShopifyApiClient.State.PriceListPriceConnectionData? Prices { get; }
     }
@@ -327,11 +327,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public partial class MediaConnectionData
     {
-        public MediaConnectionData(string __typename, global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData>? nodes = null, global::System.Collections.Generic.IReadOnlyList<MediaEdgeData>? edges = null)
+        public MediaConnectionData(string __typename, global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData>? nodes = null, global::System.Collections.Generic.IReadOnlyList<MediaEdgeData>? edges = null, global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData? pageInfo = null)
         {
             this.__typename = __typename ?? throw new global::System.ArgumentNullException(nameof(__typename));
             Nodes = nodes;
             Edges = edges;
+            PageInfo = pageInfo;
         }
 
         public string __typename { get; }
@@ -339,6 +340,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         public global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData>? Nodes { get; }
 
         public global::System.Collections.Generic.IReadOnlyList<MediaEdgeData>? Edges { get; }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData? PageInfo { get; }
     }
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
@@ -571,7 +574,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public partial class MediaErrorData
     {
-        public MediaErrorData(string __typename, global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorCode? code = default, string? details = null, string? message = null)
+        public MediaErrorData(string __typename, global::Renraro.ShopifyConnector.ShopifyApiClient.MediaErrorCode? code = default, string? details = null, string? message = null)
         {
             this.__typename = __typename ?? throw new global::System.ArgumentNullException(nameof(__typename));
             Code = code;
@@ -581,7 +584,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         public string __typename { get; }
 
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorCode? Code { get; }
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.MediaErrorCode? Code { get; }
 
         public string? Details { get; }
 

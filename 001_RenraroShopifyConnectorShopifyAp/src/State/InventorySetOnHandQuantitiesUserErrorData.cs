@@ -9,7 +9,7 @@
 namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 {
     [global::System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
-    public class InventorySetOnHandQuantitiesUserErrorData : global::Renraro.ShopifyConnector.ShopifyApiClient.IDisplayableErrorData
+    public class InventorySetOnHandQuantitiesUserErrorData : global::Renraro.ShopifyConnector.ShopifyApiClient.State.IDisplayableErrorData
     {
         public InventorySetOnHandQuantitiesUserErrorData(string __typename, global::System.Collections.Generic.IReadOnlyList<string>? @field = null, string? message = null)
         {

@@ -250,18 +250,18 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 case "ExternalVideo":
                     string __typename_0_2 = __typename;
                     string @id_0_2 = Deserialize_NonNullableString(obj.GetPropertyOrNull("id"));
-                    Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus? @status_0_2 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
+                    Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus? @status_0_2 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
                     System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorData>? @mediaErrors_0_2 = Deserialize_NonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(obj.GetPropertyOrNull("mediaErrors"));
                     return new Renraro.ShopifyConnector.ShopifyApiClient.State.ExternalVideoData(
                         __typename: __typename_0_2,
                         id: @id_0_2,
                         status: @status_0_2,
-                        contentType: null,
+                        mediaContentType: null,
                         mediaErrors: @mediaErrors_0_2);
                 case "MediaImage":
                     string __typename_0_3 = __typename;
                     string @id_0_3 = Deserialize_NonNullableString(obj.GetPropertyOrNull("id"));
-                    Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus? @status_0_3 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
+                    Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus? @status_0_3 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
                     System.String? @originalSourceUrl_0_3 = default(System.String?);
                     System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorData>? @mediaErrors_0_3 = Deserialize_NonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(obj.GetPropertyOrNull("mediaErrors"));
                     return new Renraro.ShopifyConnector.ShopifyApiClient.State.MediaImageData(
@@ -269,30 +269,30 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                         id: @id_0_3,
                         originalSourceUrl: @originalSourceUrl_0_3,
                         status: @status_0_3,
-                        contentType: null,
+                        mediaContentType: null,
                         image: null,
                         mediaErrors: @mediaErrors_0_3);
                 case "Model3d":
                     string __typename_0_4 = __typename;
                     string @id_0_4 = Deserialize_NonNullableString(obj.GetPropertyOrNull("id"));
-                    Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus? @status_0_4 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
+                    Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus? @status_0_4 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
                     System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorData>? @mediaErrors_0_4 = Deserialize_NonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(obj.GetPropertyOrNull("mediaErrors"));
                     return new Renraro.ShopifyConnector.ShopifyApiClient.State.Model3dData(
                         __typename: __typename_0_4,
                         id: @id_0_4,
                         status: @status_0_4,
-                        contentType: null,
+                        mediaContentType: null,
                         mediaErrors: @mediaErrors_0_4);
                 case "Video":
                     string __typename_0_5 = __typename;
                     string @id_0_5 = Deserialize_NonNullableString(obj.GetPropertyOrNull("id"));
-                    Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus? @status_0_5 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
+                    Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus? @status_0_5 = Deserialize_NonNullableMediaStatus(obj.GetPropertyOrNull("status"));
                     System.Collections.Generic.IReadOnlyList<Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorData>? @mediaErrors_0_5 = Deserialize_NonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(obj.GetPropertyOrNull("mediaErrors"));
                     return new Renraro.ShopifyConnector.ShopifyApiClient.State.VideoData(
                         __typename: __typename_0_5,
                         id: @id_0_5,
                         status: @status_0_5,
-                        contentType: null,
+                        mediaContentType: null,
                         mediaErrors: @mediaErrors_0_5);
 
                 default:
@@ -300,7 +300,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             }
         }
 
-        private Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus Deserialize_NonNullableMediaStatus(System.Text.Json.JsonElement? obj)
+        private Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus Deserialize_NonNullableMediaStatus(System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -369,7 +369,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             }
         }
 
-        private Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorCode Deserialize_NonNullableMediaErrorCode(System.Text.Json.JsonElement? obj)
+        private Renraro.ShopifyConnector.ShopifyApiClient.MediaErrorCode Deserialize_NonNullableMediaErrorCode(System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {

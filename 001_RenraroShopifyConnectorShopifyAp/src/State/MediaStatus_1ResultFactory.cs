@@ -28,7 +28,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product? MapIMediaStatus_Product(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.ProductData? data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? data)
         {
             if (data is null)
             {
@@ -38,7 +38,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product returnValue;
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Product(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Product(
                     data.Title ?? throw new global::System.ArgumentNullException(),
                     data.Description ?? throw new global::System.ArgumentNullException(),
                     data.OnlineStoreUrl,
@@ -54,7 +54,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Category? MapIMediaStatus_Product_Category(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.TaxonomyCategoryData? data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TaxonomyCategoryData? data)
         {
             if (data is null)
             {
@@ -64,7 +64,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Category returnValue;
             if (data?.__typename.Equals("TaxonomyCategory", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Category_TaxonomyCategory(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Category_TaxonomyCategory(
                     data.Id ?? throw new global::System.ArgumentNullException(),
                     data.FullName ?? throw new global::System.ArgumentNullException());
             }
@@ -77,12 +77,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media MapNonNullableIMediaStatus_Product_Media(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.MediaConnectionData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaConnectionData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media returnValue;
             if (data.__typename.Equals("MediaConnection", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Media_MediaConnection(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Media_MediaConnection(
                     MapNonNullableIMediaStatus_Product_Media_EdgesNonNullableArray(data.Edges ?? throw new global::System.ArgumentNullException()));
             }
             else
@@ -94,7 +94,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges> MapNonNullableIMediaStatus_Product_Media_EdgesNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.MediaEdgeData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaEdgeData> list)
         {
             if (list is null)
             {
@@ -111,12 +111,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges MapNonNullableIMediaStatus_Product_Media_Edges(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.MediaEdgeData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaEdgeData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges returnValue;
             if (data.__typename.Equals("MediaEdge", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Media_Edges_MediaEdge(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Media_Edges_MediaEdge(
                     MapNonNullableIMediaStatus_Product_Media_Edges_Node(data.Node ?? throw new global::System.ArgumentNullException()));
             }
             else
@@ -128,53 +128,53 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges_Node MapNonNullableIMediaStatus_Product_Media_Edges_Node(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IMediaData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges_Node returnValue;
-            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.ExternalVideoData externalVideoData)
+            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ExternalVideoData externalVideoData)
             {
                 if (!externalVideoData.Status.HasValue)
                 {
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Media_Edges_Node_ExternalVideo(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Media_Edges_Node_ExternalVideo(
                     externalVideoData.Id ?? throw new global::System.ArgumentNullException(),
                     externalVideoData.Status.Value,
                     MapNonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(externalVideoData.MediaErrors));
             }
-            else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.MediaImageData mediaImageData)
+            else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaImageData mediaImageData)
             {
                 if (!mediaImageData.Status.HasValue)
                 {
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Media_Edges_Node_MediaImage(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Media_Edges_Node_MediaImage(
                     mediaImageData.Id ?? throw new global::System.ArgumentNullException(),
                     mediaImageData.Status.Value,
                     MapNonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(mediaImageData.MediaErrors));
             }
-            else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.Model3dData model3DData)
+            else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.Model3dData model3DData)
             {
                 if (!model3DData.Status.HasValue)
                 {
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Media_Edges_Node_Model3d(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Media_Edges_Node_Model3d(
                     model3DData.Id ?? throw new global::System.ArgumentNullException(),
                     model3DData.Status.Value,
                     MapNonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(model3DData.MediaErrors));
             }
-            else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.VideoData videoData)
+            else if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.VideoData videoData)
             {
                 if (!videoData.Status.HasValue)
                 {
                     throw new global::System.ArgumentNullException();
                 }
 
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Media_Edges_Node_Video(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Media_Edges_Node_Video(
                     videoData.Id ?? throw new global::System.ArgumentNullException(),
                     videoData.Status.Value,
                     MapNonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(videoData.MediaErrors));
@@ -188,7 +188,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges_Node_MediaErrors> MapNonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrorsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.MediaErrorData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorData> list)
         {
             if (list is null)
             {
@@ -205,14 +205,14 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges_Node_MediaErrors MapNonNullableIMediaStatus_Product_Media_Edges_Node_MediaErrors(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.MediaErrorData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaErrorData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IMediaStatus_Product_Media_Edges_Node_MediaErrors returnValue;
             if (data.__typename.Equals("MediaError", global::System.StringComparison.Ordinal))
             {
                 var code = data.Code ?? throw new global::System.ArgumentNullException();
                 var message = data.Message ?? throw new global::System.ArgumentNullException();
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaStatus_Product_Media_Edges_Node_MediaErrors_MediaError(code, data.Details, message);
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.MediaStatus_Product_Media_Edges_Node_MediaErrors_MediaError(code, data.Details, message);
             }
             else
             {

@@ -8,12 +8,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class MediaStatus_1ResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
         public MediaStatus_1ResultInfo(
-            Renraro.ShopifyConnector.ShopifyApiClient.ProductData? product)
+            Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? product)
         {
             Product = product;
         }
 
-        public Renraro.ShopifyConnector.ShopifyApiClient.ProductData? Product { get; }
+        public Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? Product { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => global::System.Array.Empty<StrawberryShake.EntityId>();
 

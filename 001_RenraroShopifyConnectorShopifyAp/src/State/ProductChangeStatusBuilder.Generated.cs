@@ -12,10 +12,10 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class ProductChangeStatusBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IProductChangeStatusResult>
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatusResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<
-                string, Renraro.ShopifyConnector.ShopifyApiClient.State.ProductStatus>
+                string, Renraro.ShopifyConnector.ShopifyApiClient.ProductStatus>
             _productStatusParser;
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string>
             _iDParser;
@@ -27,7 +27,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         public ProductChangeStatusBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IProductChangeStatusResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatusResult>
                 resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
@@ -37,7 +37,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             _productStatusParser =
                 serializerResolver.GetLeafValueParser<
                     string,
-                    Renraro.ShopifyConnector.ShopifyApiClient.State.ProductStatus>("ProductStatus") ??
+                    Renraro.ShopifyConnector.ShopifyApiClient.ProductStatus>("ProductStatus") ??
                 throw new global::System.ArgumentException(
                     "No serializer for type `ProductStatus` found.");
             _iDParser = serializerResolver.GetLeafValueParser<string, string>(
@@ -56,7 +56,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IProductChangeStatusResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatusResult>
             ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(

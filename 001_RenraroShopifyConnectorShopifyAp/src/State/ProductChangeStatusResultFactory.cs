@@ -28,7 +28,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatus_ProductChangeStatus? MapIProductChangeStatus_ProductChangeStatus(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatusPayloadData? data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatusPayloadData? data)
         {
             if (data is null)
             {
@@ -38,7 +38,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatus_ProductChangeStatus returnValue;
             if (data?.__typename.Equals("ProductChangeStatusPayload", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatus_ProductChangeStatus_ProductChangeStatusPayload(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatus_ProductChangeStatus_ProductChangeStatusPayload(
                     MapIProductChangeStatus_ProductChangeStatus_Product(data.Product),
                     MapNonNullableIProductChangeStatus_ProductChangeStatus_UserErrorsNonNullableArray(data.UserErrors ?? throw new global::System.ArgumentNullException()));
             }
@@ -51,7 +51,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatus_ProductChangeStatus_Product? MapIProductChangeStatus_ProductChangeStatus_Product(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.ProductData? data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData? data)
         {
             if (data is null)
             {
@@ -63,7 +63,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             {
                 var id = data.Id ?? throw new global::System.ArgumentNullException();
                 var updatedAt = data.UpdatedAt ?? throw new global::System.ArgumentNullException();
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatus_ProductChangeStatus_Product_Product(id, updatedAt);
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatus_ProductChangeStatus_Product_Product(id, updatedAt);
             }
             else
             {
@@ -74,7 +74,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatus_ProductChangeStatus_UserErrors> MapNonNullableIProductChangeStatus_ProductChangeStatus_UserErrorsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatusUserErrorData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatusUserErrorData> list)
         {
             if (list is null)
             {
@@ -91,12 +91,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatus_ProductChangeStatus_UserErrors MapNonNullableIProductChangeStatus_ProductChangeStatus_UserErrors(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatusUserErrorData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatusUserErrorData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IProductChangeStatus_ProductChangeStatus_UserErrors returnValue;
             if (data.__typename.Equals("ProductChangeStatusUserError", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatus_ProductChangeStatus_UserErrors_ProductChangeStatusUserError(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatus_ProductChangeStatus_UserErrors_ProductChangeStatusUserError(
                     data.Field,
                     data.Message ?? throw new global::System.ArgumentNullException());
             }

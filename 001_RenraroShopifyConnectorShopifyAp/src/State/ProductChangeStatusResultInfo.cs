@@ -8,12 +8,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     public class ProductChangeStatusResultInfo : global::StrawberryShake.IOperationResultDataInfo
     {
         public ProductChangeStatusResultInfo(
-            Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatusPayloadData? productChangeStatus)
+            Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatusPayloadData? productChangeStatus)
         {
             ProductChangeStatus = productChangeStatus;
         }
 
-        public Renraro.ShopifyConnector.ShopifyApiClient.ProductChangeStatusPayloadData? ProductChangeStatus { get; }
+        public Renraro.ShopifyConnector.ShopifyApiClient.State.ProductChangeStatusPayloadData? ProductChangeStatus { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds => global::System.Array.Empty<StrawberryShake.EntityId>();
 

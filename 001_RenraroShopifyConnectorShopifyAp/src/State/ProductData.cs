@@ -46,7 +46,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductVariantConnectionData? @variants = default,
             string? @description = default,
             global::System.Uri? @onlineStoreUrl = default,
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TaxonomyCategoryData? @category = default)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.TaxonomyCategoryData? @category = default,
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData? @videoSourceUrls = default)
         {
             this.__typename = @__typename ??
                 throw new global::System.ArgumentNullException(nameof(@__typename));
@@ -66,6 +67,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             this.Description = @description;
             this.OnlineStoreUrl = @onlineStoreUrl;
             this.Category = @category;
+            this.VideoSourceUrls = @videoSourceUrls;
         }
 
         public string __typename { get; }
@@ -101,5 +103,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         public global::System.Uri? OnlineStoreUrl { get; }
 
         public global::Renraro.ShopifyConnector.ShopifyApiClient.State.TaxonomyCategoryData? Category { get; }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData? VideoSourceUrls { get; }
     }
 }

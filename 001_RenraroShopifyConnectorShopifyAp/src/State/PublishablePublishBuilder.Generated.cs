@@ -12,7 +12,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class PublishablePublishBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IPublishablePublishResult>
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublishResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string>
             _iDParser;
@@ -24,7 +24,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         public PublishablePublishBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IPublishablePublishResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublishResult>
                 resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IPublishablePublishResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublishResult>
             ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(

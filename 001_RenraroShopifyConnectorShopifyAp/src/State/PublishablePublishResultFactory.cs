@@ -28,7 +28,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublish_PublishablePublish? MapIPublishablePublish_PublishablePublish(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.PublishablePublishPayloadData? data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.PublishablePublishPayloadData? data)
         {
             if (data is null)
             {
@@ -38,7 +38,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             global::Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublish_PublishablePublish returnValue;
             if (data?.__typename.Equals("PublishablePublishPayload", global::System.StringComparison.Ordinal) == true)
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.PublishablePublish_PublishablePublish_PublishablePublishPayload(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.PublishablePublish_PublishablePublish_PublishablePublishPayload(
                     MapNonNullableIPublishablePublish_PublishablePublish_UserErrorsNonNullableArray(data.UserErrors ?? throw new global::System.ArgumentNullException()));
             }
             else
@@ -50,7 +50,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublish_PublishablePublish_UserErrors> MapNonNullableIPublishablePublish_PublishablePublish_UserErrorsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.UserErrorData> list)
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData> list)
         {
             if (list is null)
             {
@@ -67,12 +67,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         private global::Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublish_PublishablePublish_UserErrors MapNonNullableIPublishablePublish_PublishablePublish_UserErrors(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.UserErrorData data)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData data)
         {
             global::Renraro.ShopifyConnector.ShopifyApiClient.IPublishablePublish_PublishablePublish_UserErrors returnValue;
             if (data.__typename.Equals("UserError", global::System.StringComparison.Ordinal))
             {
-                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.PublishablePublish_PublishablePublish_UserErrors_UserError(
+                returnValue = new global::Renraro.ShopifyConnector.ShopifyApiClient.PublishablePublish_PublishablePublish_UserErrors_UserError(
                     data.Field,
                     data.Message ?? throw new global::System.ArgumentNullException());
             }

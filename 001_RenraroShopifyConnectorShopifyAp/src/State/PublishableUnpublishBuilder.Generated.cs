@@ -12,7 +12,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class PublishableUnpublishBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IPublishableUnpublishResult>
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IPublishableUnpublishResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string>
             _iDParser;
@@ -24,7 +24,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         public PublishableUnpublishBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IPublishableUnpublishResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IPublishableUnpublishResult>
                 resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IPublishableUnpublishResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IPublishableUnpublishResult>
             ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(

@@ -11,7 +11,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class ReorderProductImagesBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.
+            global::Renraro.ShopifyConnector.ShopifyApiClient.
             IReorderProductImagesResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string>
@@ -21,7 +21,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         public ReorderProductImagesBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.
+                Renraro.ShopifyConnector.ShopifyApiClient.
                 IReorderProductImagesResult>
                 resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
@@ -40,7 +40,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.
+                Renraro.ShopifyConnector.ShopifyApiClient.
                 IReorderProductImagesResult>
             ResultDataFactory { get; }
 

@@ -12,7 +12,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class ReorderVariantsBuilder
         : global::StrawberryShake.OperationResultBuilder<
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IReorderVariantsResult>
+            global::Renraro.ShopifyConnector.ShopifyApiClient.IReorderVariantsResult>
     {
         private readonly global::StrawberryShake.Serialization.ILeafValueParser<string, string>
             _iDParser;
@@ -23,7 +23,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         public ReorderVariantsBuilder(
             global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IReorderVariantsResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IReorderVariantsResult>
                 resultDataFactory,
             global::StrawberryShake.Serialization.ISerializerResolver serializerResolver)
         {
@@ -44,7 +44,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         }
 
         protected override global::StrawberryShake.IOperationResultDataFactory<
-                Renraro.ShopifyConnector.ShopifyApiClient.State.IReorderVariantsResult>
+                Renraro.ShopifyConnector.ShopifyApiClient.IReorderVariantsResult>
             ResultDataFactory { get; }
 
         protected override global::StrawberryShake.IOperationResultDataInfo BuildData(

@@ -54,7 +54,9 @@ public class CollectionData
         global::Renraro.ShopifyConnector.ShopifyApiClient.State.SEOData? seo = null,
         global::System.DateTimeOffset? updatedAt = null,
         global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldConnectionData? metafields = null,
-        global::Renraro.ShopifyConnector.ShopifyApiClient.State.CountData? availablePublicationsCount = null)
+        global::Renraro.ShopifyConnector.ShopifyApiClient.State.CountData? availablePublicationsCount = null,
+        global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductConnectionData? products = null,
+        global::System.Boolean? publishedOnCurrentPublication = null)
     {
         this.__typename = __typename ?? throw new global::System.ArgumentNullException(nameof(__typename));
         Id = id;
@@ -65,6 +67,8 @@ public class CollectionData
         UpdatedAt = updatedAt;
         Metafields = metafields;
         AvailablePublicationsCount = availablePublicationsCount;
+        Products = products;
+        PublishedOnCurrentPublication = publishedOnCurrentPublication;
     }
 
     public string __typename { get; }
@@ -93,4 +97,8 @@ public class CollectionData
     public global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldConnectionData? Metafields { get; }
 
     public global::Renraro.ShopifyConnector.ShopifyApiClient.State.CountData? AvailablePublicationsCount { get; }
+
+    public global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductConnectionData? Products { get; }
+
+    public global::System.Boolean? PublishedOnCurrentPublication { get; }
 }

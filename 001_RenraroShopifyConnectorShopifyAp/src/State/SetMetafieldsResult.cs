@@ -9,7 +9,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
     public class SetMetafieldsResultFactory
-        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafieldsResult>
+        : global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafieldsResult>
         , global::StrawberryShake.IOperationResultDataFactory
     {
         public SetMetafieldsResultFactory()
@@ -18,10 +18,10 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
         global::System.Type global::StrawberryShake.IOperationResultDataFactory.ResultType
         {
-            get { return typeof(global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafieldsResult); }
+            get { return typeof(global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafieldsResult); }
         }
 
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafieldsResult Create(
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafieldsResult Create(
             global::StrawberryShake.IOperationResultDataInfo dataInfo,
             global::StrawberryShake.IEntityStoreSnapshot? snapshot = null)
         {
@@ -30,22 +30,22 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 throw new global::System.ArgumentException("SetMetafieldsResultInfo expected.");
             }
 
-            return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafieldsResult(
+            return new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafieldsResult(
                 MapISetMetafields_MetafieldsSet(info.MetafieldsSet));
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet? MapISetMetafields_MetafieldsSet(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldsSetPayloadData? data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet? MapISetMetafields_MetafieldsSet(
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldsSetPayloadData? data)
         {
             if (data is null)
             {
                 return null;
             }
 
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet item;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet item;
             if (data?.__typename.Equals("MetafieldsSetPayload", global::System.StringComparison.Ordinal) == true)
             {
-                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_MetafieldsSetPayload(
+                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_MetafieldsSetPayload(
                     MapISetMetafields_MetafieldsSet_MetafieldsNonNullableArray(data.Metafields),
                     MapNonNullableISetMetafields_MetafieldsSet_UserErrorsNonNullableArray(
                         data.UserErrors ?? throw new global::System.ArgumentNullException()));
@@ -57,15 +57,15 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return item;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_Metafields>? MapISetMetafields_MetafieldsSet_MetafieldsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_Metafields>? MapISetMetafields_MetafieldsSet_MetafieldsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData>? list)
         {
             if (list is null)
             {
                 return null;
             }
 
-            var result = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_Metafields>();
+            var result = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_Metafields>();
             for (var i = 0; i < list.Count; i++)
             {
                 result.Add(
@@ -75,13 +75,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return result;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_Metafields MapNonNullableISetMetafields_MetafieldsSet_Metafields(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_Metafields MapNonNullableISetMetafields_MetafieldsSet_Metafields(
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_Metafields item;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_Metafields item;
             if (data.__typename.Equals("Metafield", global::System.StringComparison.Ordinal))
             {
-                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Metafield(
+                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Metafield(
                     id: data.Id ?? throw new global::System.ArgumentNullException(),
                     value: data.Value ?? throw new global::System.ArgumentNullException(),
                     @namespace: data.Namespace ?? throw new global::System.ArgumentNullException(),
@@ -96,223 +96,223 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return item;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_Metafields_Owner MapNonNullableISetMetafields_MetafieldsSet_Metafields_Owner(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.IHasMetafieldsData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_Metafields_Owner MapNonNullableISetMetafields_MetafieldsSet_Metafields_Owner(
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.IHasMetafieldsData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_Metafields_Owner item;
-            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.AppInstallationData appInstallationData)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_Metafields_Owner item;
+            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.AppInstallationData appInstallationData)
             {
-                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_AppInstallation(
+                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_AppInstallation(
                     id: appInstallationData.Id ?? throw new global::System.ArgumentNullException());
             }
             else
             {
-                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.ArticleData articleData)
+                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ArticleData articleData)
                 {
-                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Article(
+                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Article(
                         id: articleData.Id ?? throw new global::System.ArgumentNullException());
                 }
                 else
                 {
-                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.BlogData blogData)
+                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.BlogData blogData)
                     {
-                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Blog(
+                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Blog(
                             id: blogData.Id ?? throw new global::System.ArgumentNullException());
                     }
                     else
                     {
-                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.CartTransformData cartTransformData)
+                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.CartTransformData cartTransformData)
                         {
-                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_CartTransform(
+                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_CartTransform(
                                 id: cartTransformData.Id ?? throw new global::System.ArgumentNullException());
                         }
                         else
                         {
-                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.CollectionData collectionData)
+                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.CollectionData collectionData)
                             {
-                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Collection(
+                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Collection(
                                     id: collectionData.Id ?? throw new global::System.ArgumentNullException());
                             }
                             else
                             {
-                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.CompanyData companyData)
+                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.CompanyData companyData)
                                 {
-                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Company(
+                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Company(
                                         id: companyData.Id ?? throw new global::System.ArgumentNullException());
                                 }
                                 else
                                 {
-                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.CompanyLocationData companyLocationData)
+                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.CompanyLocationData companyLocationData)
                                     {
-                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_CompanyLocation(
+                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_CompanyLocation(
                                             id: companyLocationData.Id ?? throw new global::System.ArgumentNullException());
                                     }
                                     else
                                     {
-                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.CustomerData customerData)
+                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.CustomerData customerData)
                                         {
-                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Customer(
+                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Customer(
                                                 id: customerData.Id ?? throw new global::System.ArgumentNullException());
                                         }
                                         else
                                         {
-                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.CustomerSegmentMemberData)
+                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.CustomerSegmentMemberData)
                                             {
-                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_CustomerSegmentMember(
+                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_CustomerSegmentMember(
                                             );
                                             }
                                             else
                                             {
-                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.DeliveryCustomizationData deliveryCustomizationData)
+                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DeliveryCustomizationData deliveryCustomizationData)
                                                 {
-                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_DeliveryCustomization(
+                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_DeliveryCustomization(
                                                         id: deliveryCustomizationData.Id ?? throw new global::System.ArgumentNullException());
                                                 }
                                                 else
                                                 {
-                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.DiscountAutomaticNodeData discountAutomaticNodeData)
+                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DiscountAutomaticNodeData discountAutomaticNodeData)
                                                     {
-                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_DiscountAutomaticNode(
+                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_DiscountAutomaticNode(
                                                             id: discountAutomaticNodeData.Id ?? throw new global::System.ArgumentNullException());
                                                     }
                                                     else
                                                     {
-                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.DiscountCodeNodeData discountCodeNodeData)
+                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DiscountCodeNodeData discountCodeNodeData)
                                                         {
-                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_DiscountCodeNode(
+                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_DiscountCodeNode(
                                                                 id: discountCodeNodeData.Id ?? throw new global::System.ArgumentNullException());
                                                         }
                                                         else
                                                         {
-                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.DiscountNodeData discountNodeData)
+                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DiscountNodeData discountNodeData)
                                                             {
-                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_DiscountNode(
+                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_DiscountNode(
                                                                     id: discountNodeData.Id ?? throw new global::System.ArgumentNullException());
                                                             }
                                                             else
                                                             {
-                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.DraftOrderData draftOrderData)
+                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.DraftOrderData draftOrderData)
                                                                 {
-                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_DraftOrder(
+                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_DraftOrder(
                                                                         id: draftOrderData.Id ?? throw new global::System.ArgumentNullException());
                                                                 }
                                                                 else
                                                                 {
-                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.FulfillmentConstraintRuleData fulfillmentConstraintRuleData)
+                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.FulfillmentConstraintRuleData fulfillmentConstraintRuleData)
                                                                     {
-                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_FulfillmentConstraintRule(
+                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_FulfillmentConstraintRule(
                                                                             id: fulfillmentConstraintRuleData.Id ?? throw new global::System.ArgumentNullException());
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.GiftCardCashOutTransactionData giftCardCashOutTransactionData)
+                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GiftCardCashOutTransactionData giftCardCashOutTransactionData)
                                                                         {
-                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_GiftCardCashOutTransaction(
+                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_GiftCardCashOutTransaction(
                                                                                 id: giftCardCashOutTransactionData.Id ?? throw new global::System.ArgumentNullException());
                                                                         }
                                                                         else
                                                                         {
-                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.GiftCardCreditTransactionData giftCardCreditTransactionData)
+                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GiftCardCreditTransactionData giftCardCreditTransactionData)
                                                                             {
-                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_GiftCardCreditTransaction(
+                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_GiftCardCreditTransaction(
                                                                                     id: giftCardCreditTransactionData.Id ?? throw new global::System.ArgumentNullException());
                                                                             }
                                                                             else
                                                                             {
-                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.GiftCardDebitTransactionData giftCardDebitTransactionData)
+                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.GiftCardDebitTransactionData giftCardDebitTransactionData)
                                                                                 {
-                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_GiftCardDebitTransaction(
+                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_GiftCardDebitTransaction(
                                                                                         id: giftCardDebitTransactionData.Id ?? throw new global::System.ArgumentNullException());
                                                                                 }
                                                                                 else
                                                                                 {
-                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.ImageData)
+                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ImageData)
                                                                                     {
-                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Image(
+                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Image(
                                                                                     );
                                                                                     }
                                                                                     else
                                                                                     {
-                                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.InventoryTransferData inventoryTransferData)
+                                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.InventoryTransferData inventoryTransferData)
                                                                                         {
-                                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_InventoryTransfer(
+                                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_InventoryTransfer(
                                                                                                 id: inventoryTransferData.Id ?? throw new global::System.ArgumentNullException());
                                                                                         }
                                                                                         else
                                                                                         {
-                                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.LocationData locationData)
+                                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationData locationData)
                                                                                             {
-                                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Location(
+                                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Location(
                                                                                                     id: locationData.Id ?? throw new global::System.ArgumentNullException());
                                                                                             }
                                                                                             else
                                                                                             {
-                                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.MarketData marketData)
+                                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.MarketData marketData)
                                                                                                 {
-                                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Market(
+                                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Market(
                                                                                                         id: marketData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                 }
                                                                                                 else
                                                                                                 {
-                                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.MediaImageData mediaImageData)
+                                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.MediaImageData mediaImageData)
                                                                                                     {
-                                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_MediaImage(
+                                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_MediaImage(
                                                                                                             id: mediaImageData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                     }
                                                                                                     else
                                                                                                     {
-                                                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.OrderData orderData)
+                                                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.OrderData orderData)
                                                                                                         {
-                                                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Order(
+                                                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Order(
                                                                                                                 id: orderData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                         }
                                                                                                         else
                                                                                                         {
-                                                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.PageData pageData)
+                                                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageData pageData)
                                                                                                             {
-                                                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Page(
+                                                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Page(
                                                                                                                     id: pageData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                             }
                                                                                                             else
                                                                                                             {
-                                                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.PaymentCustomizationData paymentCustomizationData)
+                                                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.PaymentCustomizationData paymentCustomizationData)
                                                                                                                 {
-                                                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_PaymentCustomization(
+                                                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_PaymentCustomization(
                                                                                                                         id: paymentCustomizationData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                                 }
                                                                                                                 else
                                                                                                                 {
-                                                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.ProductData productData)
+                                                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductData productData)
                                                                                                                     {
-                                                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Product(
+                                                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Product(
                                                                                                                             id: productData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                                     }
                                                                                                                     else
                                                                                                                     {
-                                                                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.ProductVariantData productVariantData)
+                                                                                                                        if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ProductVariantData productVariantData)
                                                                                                                         {
-                                                                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_ProductVariant(
+                                                                                                                            item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_ProductVariant(
                                                                                                                                 id: productVariantData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                                         }
                                                                                                                         else
                                                                                                                         {
-                                                                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.SellingPlanData sellingPlanData)
+                                                                                                                            if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.SellingPlanData sellingPlanData)
                                                                                                                             {
-                                                                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_SellingPlan(
+                                                                                                                                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_SellingPlan(
                                                                                                                                     id: sellingPlanData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                                             }
                                                                                                                             else
                                                                                                                             {
-                                                                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.ShopData shopData)
+                                                                                                                                if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ShopData shopData)
                                                                                                                                 {
-                                                                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Shop(
+                                                                                                                                    item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Shop(
                                                                                                                                         id: shopData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                                                 }
                                                                                                                                 else
                                                                                                                                 {
-                                                                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.ValidationData validationData)
+                                                                                                                                    if (data is global::Renraro.ShopifyConnector.ShopifyApiClient.State.ValidationData validationData)
                                                                                                                                     {
-                                                                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_Metafields_Owner_Validation(
+                                                                                                                                        item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_Metafields_Owner_Validation(
                                                                                                                                             id: validationData.Id ?? throw new global::System.ArgumentNullException());
                                                                                                                                     }
                                                                                                                                     else
@@ -352,15 +352,15 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return item;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_UserErrors>? MapNonNullableISetMetafields_MetafieldsSet_UserErrorsNonNullableArray(
-            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldsSetUserErrorData>? list)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_UserErrors>? MapNonNullableISetMetafields_MetafieldsSet_UserErrorsNonNullableArray(
+            global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldsSetUserErrorData>? list)
         {
             if (list is null)
             {
                 throw new global::System.ArgumentNullException();
             }
 
-            var result = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_UserErrors>();
+            var result = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_UserErrors>();
             for (var i = 0; i < list.Count; i++)
             {
                 result.Add(
@@ -370,13 +370,13 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return result;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_UserErrors MapNonNullableISetMetafields_MetafieldsSet_UserErrors(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldsSetUserErrorData data)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_UserErrors MapNonNullableISetMetafields_MetafieldsSet_UserErrors(
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldsSetUserErrorData data)
         {
-            global::Renraro.ShopifyConnector.ShopifyApiClient.State.ISetMetafields_MetafieldsSet_UserErrors item;
+            global::Renraro.ShopifyConnector.ShopifyApiClient.ISetMetafields_MetafieldsSet_UserErrors item;
             if (data.__typename.Equals("MetafieldsSetUserError", global::System.StringComparison.Ordinal))
             {
-                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.SetMetafields_MetafieldsSet_UserErrors_MetafieldsSetUserError(
+                item = new global::Renraro.ShopifyConnector.ShopifyApiClient.SetMetafields_MetafieldsSet_UserErrors_MetafieldsSetUserError(
                     field: data.Field,
                     message: data.Message ?? throw new global::System.ArgumentNullException());
             }
@@ -399,12 +399,12 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
         : global::StrawberryShake.IOperationResultDataInfo
     {
         public SetMetafieldsResultInfo(
-            global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldsSetPayloadData? metafieldsSet)
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldsSetPayloadData? metafieldsSet)
         {
             MetafieldsSet = metafieldsSet;
         }
 
-        public global::Renraro.ShopifyConnector.ShopifyApiClient.MetafieldsSetPayloadData? MetafieldsSet { get; }
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldsSetPayloadData? MetafieldsSet { get; }
 
         public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds
         {

@@ -45,7 +45,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return resultDataInfo;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadsCreatePayloadData? Deserialize_IStagedUploadsCreate_StagedUploadsCreate(global::System.Text.Json.JsonElement? obj)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedUploadsCreatePayloadData? Deserialize_IStagedUploadsCreate_StagedUploadsCreate(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -60,7 +60,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             var __typename = obj.Value.GetProperty("__typename").GetString();
             if (__typename?.Equals("StagedUploadsCreatePayload", global::System.StringComparison.Ordinal) ?? false)
             {
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadsCreatePayloadData(
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedUploadsCreatePayloadData(
                     __typename,
                     Deserialize_IStagedUploadsCreate_StagedUploadsCreate_StagedTargetsNonNullableArray(obj.GetPropertyOrNull("stagedTargets")),
                     Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_UserErrorsNonNullableArray(obj.GetPropertyOrNull("userErrors"))
@@ -70,7 +70,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             throw new global::System.NotSupportedException();
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.StagedMediaUploadTargetData>? Deserialize_IStagedUploadsCreate_StagedUploadsCreate_StagedTargetsNonNullableArray(global::System.Text.Json.JsonElement? obj)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedMediaUploadTargetData>? Deserialize_IStagedUploadsCreate_StagedUploadsCreate_StagedTargetsNonNullableArray(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -81,7 +81,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 return default;
             }
 
-            var list = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.StagedMediaUploadTargetData>();
+            var list = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedMediaUploadTargetData>();
             foreach (var element in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets(element));
@@ -89,7 +89,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return list;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.StagedMediaUploadTargetData Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets(global::System.Text.Json.JsonElement? obj)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedMediaUploadTargetData Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -105,8 +105,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             {
                 global::System.Uri? __returnEntity_url = Deserialize_Uri(obj.GetPropertyOrNull("url"));
                 global::System.Uri? __returnEntity_resourceUrl = Deserialize_Uri(obj.GetPropertyOrNull("resourceUrl"));
-                global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadParameterData> __returnEntity_parameters = Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets_ParametersNonNullableArray(obj.GetPropertyOrNull("parameters"))!;
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.StagedMediaUploadTargetData(__typename
+                global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedUploadParameterData> __returnEntity_parameters = Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets_ParametersNonNullableArray(obj.GetPropertyOrNull("parameters"))!;
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedMediaUploadTargetData(__typename
                     , __returnEntity_url , __returnEntity_resourceUrl , __returnEntity_parameters
                 );
             }
@@ -128,7 +128,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return (global::System.Uri?) _uRLParser.Parse(obj.Value.GetString());
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadParameterData> Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets_ParametersNonNullableArray(global::System.Text.Json.JsonElement? obj)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedUploadParameterData> Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets_ParametersNonNullableArray(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -139,7 +139,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 throw new ArgumentNullException();
             }
 
-            var list = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadParameterData>();
+            var list = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedUploadParameterData>();
             foreach (var element in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets_Parameters(element));
@@ -147,7 +147,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return list;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadParameterData Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets_Parameters(global::System.Text.Json.JsonElement? obj)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedUploadParameterData Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_StagedTargets_Parameters(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -163,7 +163,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             {
                 string __returnEntity_name = Deserialize_NonNullableString(obj.GetPropertyOrNull("name"))!;
                 string __returnEntity_value = Deserialize_NonNullableString(obj.GetPropertyOrNull("value"))!;
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadParameterData(__typename
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.StagedUploadParameterData(__typename
                     , __returnEntity_name , __returnEntity_value
                 );
             }
@@ -185,7 +185,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return (string) _stringParser.Parse(obj.Value.GetString())!;
         }
 
-        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.UserErrorData> Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_UserErrorsNonNullableArray(global::System.Text.Json.JsonElement? obj)
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData> Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_UserErrorsNonNullableArray(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -196,7 +196,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 throw new ArgumentNullException();
             }
 
-            var list = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.UserErrorData>();
+            var list = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData>();
             foreach (var element in obj.Value.EnumerateArray())
             {
                 list.Add(Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_UserErrors(element));
@@ -204,7 +204,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             return list;
         }
 
-        private global::Renraro.ShopifyConnector.ShopifyApiClient.UserErrorData Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_UserErrors(global::System.Text.Json.JsonElement? obj)
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData Deserialize_NonNullableIStagedUploadsCreate_StagedUploadsCreate_UserErrors(global::System.Text.Json.JsonElement? obj)
         {
             if (obj is null)
             {
@@ -221,7 +221,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             {
                 global::System.Collections.Generic.IReadOnlyList<string?>? __returnEntity_field = Deserialize_StringNonNullableArray(obj.GetPropertyOrNull("field"));
                 string __returnEntity_message = Deserialize_NonNullableString(obj.GetPropertyOrNull("message"))!;
-                return new global::Renraro.ShopifyConnector.ShopifyApiClient.UserErrorData(__typename
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UserErrorData(__typename
                     , __returnEntity_field
                     , __returnEntity_message
                 );

@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("ProductUpdateMediaPayload", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateMedia_ProductUpdateMedia_ProductUpdateMediaPayload(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateMedia_ProductUpdateMedia_ProductUpdateMediaPayload(
                     MapNonNullableIUpdateMedia_ProductUpdateMedia_MediaUserErrorsNonNullableArray(
                         data.MediaUserErrors ?? throw new ArgumentNullException()),
                     MapNonNullableIUpdateMedia_ProductUpdateMedia_UserErrorsNonNullableArray(
@@ -84,7 +84,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("MediaUserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateMedia_ProductUpdateMedia_MediaUserErrors_MediaUserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateMedia_ProductUpdateMedia_MediaUserErrors_MediaUserError(
                     data.Field,
                     data.Message ?? throw new ArgumentNullException());
             }
@@ -119,7 +119,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("UserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateMedia_ProductUpdateMedia_UserErrors_UserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateMedia_ProductUpdateMedia_UserErrors_UserError(
                     data.Field,
                     data.Message ?? throw new ArgumentNullException());
             }

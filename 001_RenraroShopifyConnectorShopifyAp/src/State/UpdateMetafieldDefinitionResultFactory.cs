@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("MetafieldDefinitionUpdatePayload", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateMetafieldDefinition_MetafieldDefinitionUpdate_MetafieldDefinitionUpdatePayload(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateMetafieldDefinition_MetafieldDefinitionUpdate_MetafieldDefinitionUpdatePayload(
                     MapIUpdateMetafieldDefinition_MetafieldDefinitionUpdate_UpdatedDefinition(
                         data.UpdatedDefinition),
                     MapNonNullableIUpdateMetafieldDefinition_MetafieldDefinitionUpdate_UserErrorsNonNullableArray(
@@ -73,7 +73,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("MetafieldDefinition", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateMetafieldDefinition_MetafieldDefinitionUpdate_UpdatedDefinition_MetafieldDefinition(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateMetafieldDefinition_MetafieldDefinitionUpdate_UpdatedDefinition_MetafieldDefinition(
                     data.Id ?? throw new ArgumentNullException());
             }
             else
@@ -107,7 +107,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("MetafieldDefinitionUpdateUserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateMetafieldDefinition_MetafieldDefinitionUpdate_UserErrors_MetafieldDefinitionUpdateUserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateMetafieldDefinition_MetafieldDefinitionUpdate_UserErrors_MetafieldDefinitionUpdateUserError(
                     data.Field,
                     data.Message ?? throw new ArgumentNullException());
             }

@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("ProductOptionUpdatePayload", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateOption_ProductOptionUpdate_ProductOptionUpdatePayload(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateOption_ProductOptionUpdate_ProductOptionUpdatePayload(
                     MapNonNullableIUpdateOption_ProductOptionUpdate_UserErrorsNonNullableArray(
                         data.UserErrors ?? throw new ArgumentNullException()));
             }
@@ -82,7 +82,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("ProductOptionUpdateUserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateOption_ProductOptionUpdate_UserErrors_ProductOptionUpdateUserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateOption_ProductOptionUpdate_UserErrors_ProductOptionUpdateUserError(
                     data.Field,
                     data.Message ?? throw new ArgumentNullException(),
                     data.Code);

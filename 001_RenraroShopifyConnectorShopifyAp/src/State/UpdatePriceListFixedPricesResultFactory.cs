@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("PriceListFixedPricesUpdatePayload", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PriceListFixedPricesUpdatePayload(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PriceListFixedPricesUpdatePayload(
                     data.DeletedFixedPriceVariantIds,
                     MapIUpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PriceList(
                         data.PriceList),
@@ -76,7 +76,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("PriceList", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PriceList_PriceList(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PriceList_PriceList(
                     data.Id ?? throw new ArgumentNullException());
             }
             else
@@ -110,7 +110,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("PriceListPrice", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PricesAdded_PriceListPrice(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PricesAdded_PriceListPrice(
                     MapNonNullableIUpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PricesAdded_Price(
                         data.Price ?? throw new ArgumentNullException()));
             }
@@ -129,7 +129,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("MoneyV2", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PricesAdded_Price_MoneyV2(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_PricesAdded_Price_MoneyV2(
                     data.Amount ?? throw new ArgumentNullException());
             }
             else
@@ -163,7 +163,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("PriceListPriceUserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_UserErrors_PriceListPriceUserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdatePriceListFixedPrices_PriceListFixedPricesUpdate_UserErrors_PriceListPriceUserError(
                     data.Field,
                     data.Message ?? throw new ArgumentNullException());
             }

@@ -47,7 +47,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("ProductUpdatePayload", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateProduct_ProductUpdate_ProductUpdatePayload(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateProduct_ProductUpdate_ProductUpdatePayload(
                     MapIUpdateProduct_ProductUpdate_Product(
                         data.Product),
                     MapNonNullableIUpdateProduct_ProductUpdate_UserErrorsNonNullableArray(
@@ -73,7 +73,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data?.__typename.Equals("Product", global::System.StringComparison.Ordinal) ?? false)
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateProduct_ProductUpdate_Product_Product(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateProduct_ProductUpdate_Product_Product(
                     data.Id ?? throw new ArgumentNullException(),
                     data.DescriptionHtml ?? throw new ArgumentNullException(),
                     data.Handle ?? throw new ArgumentNullException(),
@@ -98,7 +98,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("SEO", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateProduct_ProductUpdate_Product_Seo_SEO(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateProduct_ProductUpdate_Product_Seo_SEO(
                     data.Title,
                     data.Description);
             }
@@ -133,7 +133,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (data.__typename.Equals("UserError", global::System.StringComparison.Ordinal))
             {
-                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.State.UpdateProduct_ProductUpdate_UserErrors_UserError(
+                entity = new global::Renraro.ShopifyConnector.ShopifyApiClient.UpdateProduct_ProductUpdate_UserErrors_UserError(
                     data.Field,
                     data.Message ?? throw new ArgumentNullException());
             }

@@ -32,6 +32,9 @@ using MediaStatusSerializer = Renraro.ShopifyConnector.ShopifyApiClient.MediaSta
 using CurrencyCodeSerializer = Renraro.ShopifyConnector.ShopifyApiClient.CurrencyCodeSerializer;
 using MediaErrorCodeSerializer = Renraro.ShopifyConnector.ShopifyApiClient.MediaErrorCodeSerializer;
 using ProductOptionUpdateUserErrorCodeSerializer = Renraro.ShopifyConnector.ShopifyApiClient.ProductOptionUpdateUserErrorCodeSerializer;
+using FilesErrorCodeSerializer = Renraro.ShopifyConnector.ShopifyApiClient.FilesErrorCodeSerializer;
+using StagedUploadTargetGenerateUploadResourceSerializer = Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadTargetGenerateUploadResourceSerializer;
+using StagedUploadHttpMethodTypeSerializer = Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadHttpMethodTypeSerializer;
 using StringSerializer = StrawberryShake.Serialization.StringSerializer;
 using BooleanSerializer = StrawberryShake.Serialization.BooleanSerializer;
 using ByteSerializer = StrawberryShake.Serialization.ByteSerializer;
@@ -39,7 +42,6 @@ using ShortSerializer = StrawberryShake.Serialization.ShortSerializer;
 using IntSerializer = StrawberryShake.Serialization.IntSerializer;
 using LongSerializer = StrawberryShake.Serialization.LongSerializer;
 using FloatSerializer = StrawberryShake.Serialization.FloatSerializer;
-using DecimalSerializer = StrawberryShake.Serialization.DecimalSerializer;
 using UrlSerializer = StrawberryShake.Serialization.UrlSerializer;
 using UUIDSerializer = StrawberryShake.Serialization.UUIDSerializer;
 using IdSerializer = StrawberryShake.Serialization.IdSerializer;
@@ -105,6 +107,10 @@ using OptionUpdateInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApi
 using LinkedMetafieldUpdateInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApiClient.LinkedMetafieldUpdateInputInputValueFormatter;
 using PriceListPriceInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApiClient.PriceListPriceInputInputValueFormatter;
 using MoneyInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApiClient.MoneyInputInputValueFormatter;
+using FileUpdateInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApiClient.FileUpdateInputInputValueFormatter;
+using StagedUploadInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApiClient.StagedUploadInputInputValueFormatter;
+using InventorySetOnHandQuantitiesInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApiClient.InventorySetOnHandQuantitiesInputInputValueFormatter;
+using InventorySetQuantityInputInputValueFormatter = Renraro.ShopifyConnector.ShopifyApiClient.InventorySetQuantityInputInputValueFormatter;
 
 namespace Microsoft.Extensions.DependencyInjection
 {
@@ -145,6 +151,9 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<ISerializer, CurrencyCodeSerializer>();
             services.AddSingleton<ISerializer, MediaErrorCodeSerializer>();
             services.AddSingleton<ISerializer, ProductOptionUpdateUserErrorCodeSerializer>();
+            services.AddSingleton<ISerializer, FilesErrorCodeSerializer>();
+            services.AddSingleton<ISerializer, StagedUploadTargetGenerateUploadResourceSerializer>();
+            services.AddSingleton<ISerializer, StagedUploadHttpMethodTypeSerializer>();
             services.AddSingleton<ISerializer, StringSerializer>();
             services.AddSingleton<ISerializer, BooleanSerializer>();
             services.AddSingleton<ISerializer, ByteSerializer>();
@@ -222,6 +231,10 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<ISerializer, LinkedMetafieldUpdateInputInputValueFormatter>();
             services.AddSingleton<ISerializer, PriceListPriceInputInputValueFormatter>();
             services.AddSingleton<ISerializer, MoneyInputInputValueFormatter>();
+            services.AddSingleton<ISerializer, FileUpdateInputInputValueFormatter>();
+            services.AddSingleton<ISerializer, StagedUploadInputInputValueFormatter>();
+            services.AddSingleton<ISerializer, InventorySetOnHandQuantitiesInputInputValueFormatter>();
+            services.AddSingleton<ISerializer, InventorySetQuantityInputInputValueFormatter>();
             services.AddSingleton<ISerializerResolver>(sp => new SerializerResolver(parentServices.GetRequiredService<IEnumerable<ISerializer>>().Concat(sp.GetRequiredService<IEnumerable<ISerializer>>())));
 
             services.AddSingleton<IOperationResultDataFactory<ICreateCollectionResult>, CreateCollectionResultFactory>();
@@ -632,6 +645,18 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<ApiVersionsQuery>();
             services.AddSingleton<IApiVersionsQuery>(sp => sp.GetRequiredService<ApiVersionsQuery>());
             
+            services.AddSingleton<IOperationResultDataFactory<IGetVideoFilesResult>, GetVideoFilesResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IGetVideoFilesResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IGetVideoFilesQuery>());
+            services.AddSingleton<IOperationResultBuilder<JsonDocument, IGetVideoFilesResult>, GetVideoFilesBuilder>();
+            services.AddSingleton<IOperationExecutor<IGetVideoFilesResult>>(sp => new StorelessOperationExecutor<JsonDocument, IGetVideoFilesResult>(
+                sp.GetRequiredService<StrawberryShake.Transport.Http.IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<JsonDocument, IGetVideoFilesResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, StrawberryShake.Json.JsonResultPatcher>();
+            services.AddSingleton<GetVideoFilesQuery>();
+            services.AddSingleton<IGetVideoFilesQuery>(sp => sp.GetRequiredService<GetVideoFilesQuery>());
+            
             services.AddSingleton<IOperationResultDataFactory<IMediaStatusResult>, MediaStatus_1ResultFactory>();
             services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IMediaStatusResult>>());
             services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IMediaStatusQuery>());
@@ -728,6 +753,18 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<SetMetafieldsMutation>();
             services.AddSingleton<ISetMetafieldsMutation>(sp => sp.GetRequiredService<SetMetafieldsMutation>());
             
+            services.AddSingleton<IOperationResultDataFactory<IStagedUploadsCreateResult>, StagedUploadsCreateResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IStagedUploadsCreateResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IStagedUploadsCreateMutation>());
+            services.AddSingleton<IOperationResultBuilder<JsonDocument, IStagedUploadsCreateResult>, StagedUploadsCreateBuilder>();
+            services.AddSingleton<IOperationExecutor<IStagedUploadsCreateResult>>(sp => new StorelessOperationExecutor<JsonDocument, IStagedUploadsCreateResult>(
+                sp.GetRequiredService<StrawberryShake.Transport.Http.IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<JsonDocument, IStagedUploadsCreateResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, StrawberryShake.Json.JsonResultPatcher>();
+            services.AddSingleton<StagedUploadsCreateMutation>();
+            services.AddSingleton<IStagedUploadsCreateMutation>(sp => sp.GetRequiredService<StagedUploadsCreateMutation>());
+            
             services.AddSingleton<IOperationResultDataFactory<ITranslationsRegisterResult>, TranslationsRegisterResultFactory>();
             services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<ITranslationsRegisterResult>>());
             services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<ITranslationsRegisterMutation>());
@@ -751,6 +788,18 @@ namespace Microsoft.Extensions.DependencyInjection
             services.AddSingleton<IResultPatcher<JsonDocument>, StrawberryShake.Json.JsonResultPatcher>();
             services.AddSingleton<UpdateCollectionMutation>();
             services.AddSingleton<IUpdateCollectionMutation>(sp => sp.GetRequiredService<UpdateCollectionMutation>());
+            
+            services.AddSingleton<IOperationResultDataFactory<IUpdateFilesResult>, UpdateFilesResultFactory>();
+            services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IUpdateFilesResult>>());
+            services.AddSingleton<IOperationRequestFactory>(sp => sp.GetRequiredService<IUpdateFilesMutation>());
+            services.AddSingleton<IOperationResultBuilder<JsonDocument, IUpdateFilesResult>, UpdateFilesBuilder>();
+            services.AddSingleton<IOperationExecutor<IUpdateFilesResult>>(sp => new StorelessOperationExecutor<JsonDocument, IUpdateFilesResult>(
+                sp.GetRequiredService<StrawberryShake.Transport.Http.IHttpConnection>(),
+                () => sp.GetRequiredService<IOperationResultBuilder<JsonDocument, IUpdateFilesResult>>(),
+                () => sp.GetRequiredService<IResultPatcher<JsonDocument>>()));
+            services.AddSingleton<IResultPatcher<JsonDocument>, StrawberryShake.Json.JsonResultPatcher>();
+            services.AddSingleton<UpdateFilesMutation>();
+            services.AddSingleton<IUpdateFilesMutation>(sp => sp.GetRequiredService<UpdateFilesMutation>());
             
             services.AddSingleton<IOperationResultDataFactory<IUpdateInventoryItemResult>, UpdateInventoryItemResultFactory>();
             services.AddSingleton<IOperationResultDataFactory>(sp => sp.GetRequiredService<IOperationResultDataFactory<IUpdateInventoryItemResult>>());

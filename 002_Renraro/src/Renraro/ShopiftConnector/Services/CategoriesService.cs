@@ -469,11 +469,11 @@ public class CategoriesService : ICategoriesService
 
         if (!string.IsNullOrEmpty(msg) && ecSettings.UpdateCategorySyncMsg)
         {
-            await _jaldeToClient.UpdateCategoryErrorMessage(ecCategory.Id, msg);
+            await _jaldeToClient.UpdateCategoryErrorMessage(ecCategory.Id, msg, ecSettings.CategorySyncMsgAsString);
         }
         else
         {
-            await _jaldeToClient.UpdateCategoryErrorMessage(ecCategory.Id, string.Empty);
+            await _jaldeToClient.UpdateCategoryErrorMessage(ecCategory.Id, string.Empty, ecSettings.CategorySyncMsgAsString);
         }
     }
 

@@ -20,7 +20,7 @@ public interface IMetafieldService
     /// Each tuple names its own owner, so one call can cover metafields from several owners.
     /// </summary>
     Task SetMetafieldsAsync(
-        List<(string OwnerShopifyGid, EcMetafield EcMetaField)> metafieldsToCreateOrUpdate,
+        List<(string OwnerShopifyGId, EcMetafield Metafield)> metafieldsToCreateOrUpdate,
         List<string> errorMessages,
         IEcSettings ecSettings,
         CancellationToken cancellationToken);

@@ -27,18 +27,18 @@ public class MetafieldDefinitionService : IMetafieldDefinitionService
 		try
 		{
 			var collectionMetafieldDefinitions =
-				await _shopifyApiClient.GetMetafieldDefinitions(MetafieldOwnerType.COLLECTION);
-			var productMetafieldDefinitions = await _shopifyApiClient.GetMetafieldDefinitions(MetafieldOwnerType.PRODUCT);
-			var variantMetafieldDefinitions = await _shopifyApiClient.GetMetafieldDefinitions(MetafieldOwnerType.PRODUCTVARIANT);
+				await _shopifyApiClient.GetMetafieldDefinitions(MetafieldOwnerType.Collection);
+			var productMetafieldDefinitions = await _shopifyApiClient.GetMetafieldDefinitions(MetafieldOwnerType.Product);
+			var variantMetafieldDefinitions = await _shopifyApiClient.GetMetafieldDefinitions(MetafieldOwnerType.Productvariant);
 
 			var tasksToWaitFor = new List<Task>();
-			tasksToWaitFor.Add(syncMetafieldDefinitions(collectionMetafieldDefinitions, MetafieldOwnerType.COLLECTION, ecSettings,
+			tasksToWaitFor.Add(syncMetafieldDefinitions(collectionMetafieldDefinitions, MetafieldOwnerType.Collection, ecSettings,
 				tasksToWaitFor,
 				cancellationToken));
-			tasksToWaitFor.Add(syncMetafieldDefinitions(productMetafieldDefinitions, MetafieldOwnerType.PRODUCT, ecSettings,
+			tasksToWaitFor.Add(syncMetafieldDefinitions(productMetafieldDefinitions, MetafieldOwnerType.Product, ecSettings,
 				tasksToWaitFor,
 				cancellationToken));
-			tasksToWaitFor.Add(syncMetafieldDefinitions(variantMetafieldDefinitions, MetafieldOwnerType.PRODUCTVARIANT, ecSettings,
+			tasksToWaitFor.Add(syncMetafieldDefinitions(variantMetafieldDefinitions, MetafieldOwnerType.Productvariant, ecSettings,
 				tasksToWaitFor,
 				cancellationToken));
 

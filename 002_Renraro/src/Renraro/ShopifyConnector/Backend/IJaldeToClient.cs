@@ -24,8 +24,8 @@ namespace Renraro.ShopifyConnector.Backend
         /// Error messages are keyed by an int id rather than the model object, unlike the ID update
         /// calls.
         /// </summary>
-        Task UpdateProductErrorMessage(int id, string message);
-        Task UpdateCategoryErrorMessage(int id, string message);
+        Task UpdateProductErrorMessage(int id, string message, bool syncMsgAsString);
+        Task UpdateCategoryErrorMessage(int id, string message, bool syncMsgAsString);
         Task UpdateShopifyModifiedDate(EcProduct ecProduct);
 
         Task<IEcSyncFrequency> GetSyncFrequency();

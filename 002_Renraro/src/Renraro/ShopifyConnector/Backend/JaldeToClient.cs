@@ -20,6 +20,7 @@ using System.ServiceModel;
 using System.Text;
 using System.Xml.Linq;
 using System.Xml.XPath;
+using XPathExtensions = System.Xml.XPath.Extensions;
 using System.Threading.Tasks;
 using System.Net.Http;
 using Newtonsoft.Json;

@@ -46,7 +46,7 @@ public class EcCategory
     /// Starts as BEST_SELLING and keeps that value when the sortorder field is absent or ToEnum
     /// yields null for it.
     /// </summary>
-    public CollectionSortOrder? SortOrder { get; } = CollectionSortOrder.BEST_SELLING;
+    public CollectionSortOrder? SortOrder { get; } = CollectionSortOrder.BestSelling;
     public string TemplateSuffix { get; } = "";
     public string Title { get; } = "";
     public List<EcTranslation> Translations { get; } = new();
@@ -145,7 +145,7 @@ public class EcCategory
                         Image = EcApiParser.ToString(field);
                         break;
                     case "sortorder":
-                        SortOrder = field.ToEnum<CollectionSortOrder>() ?? CollectionSortOrder.BEST_SELLING;
+                        SortOrder = field.ToEnum<CollectionSortOrder>() ?? CollectionSortOrder.BestSelling;
                         break;
                     case "redirectnewhandle":
                         RedirectNewHandle = field.ToBool() ?? false;

@@ -132,16 +132,16 @@ namespace Renraro.ShopifyConnector.Model
             {
                 if (parts[3].ToLower() is "file_reference_image" or "list.file_reference_image")
                 {
-                    return FileContentType.IMAGE;
+                    return FileContentType.Image;
                 }
 
                 if (parts[3].ToLower() is "file_reference_video" or "list.file_reference_video")
                 {
-                    return FileContentType.VIDEO;
+                    return FileContentType.Video;
                 }
             }
 
-            return FileContentType.FILE;
+            return FileContentType.File;
         }
 
         public static EcFile? Create(string url, string originalFileName, string metafieldKey, string culture, List<string> errorMessages, string? alt = null, string? renraroGuid = null)
@@ -154,7 +154,7 @@ namespace Renraro.ShopifyConnector.Model
 
             // Fail-fast for an unsupported video referenced by a File metafield.
             // It is reported as an error and no file is created for it.
-            if (GetFileType(metafieldKey) == FileContentType.VIDEO && !EcVideoFileType.IsSupportedVideo(originalFileName))
+            if (GetFileType(metafieldKey) == FileContentType.Video && !EcVideoFileType.IsSupportedVideo(originalFileName))
             {
                 errorMessages.Add(EcVideoFileType.UnsupportedVideoMessage(originalFileName, metafieldKey));
                 return null;

@@ -17,16 +17,16 @@ public class EcMedia
             ? null
             : Type switch
             {
-                MediaContentType.VIDEO => $"gid://shopify/Video/{ShopifyId}",
-                MediaContentType.EXTERNAL_VIDEO => $"gid://shopify/ExternalVideo/{ShopifyId}",
-                MediaContentType.MODEL_3_D => $"gid://shopify/Model3d/{ShopifyId}",
+                MediaContentType.Video => $"gid://shopify/Video/{ShopifyId}",
+                MediaContentType.ExternalVideo => $"gid://shopify/ExternalVideo/{ShopifyId}",
+                MediaContentType.Model3d => $"gid://shopify/Model3d/{ShopifyId}",
                 _ => $"gid://shopify/MediaImage/{ShopifyId}",
             };
         set => ShopifyId = value?.Split('/').LastOrDefault();
     }
 
     public MediaContentType Type { get; set; }
-    public bool IsVideo => Type == MediaContentType.VIDEO;
+    public bool IsVideo => Type == MediaContentType.Video;
     public string Url { get; set; } = "";
     public string ImageId { get; set; } = "";
     public string? Alt { get; set; } = "";
@@ -40,7 +40,7 @@ public class EcMedia
         Alt = alt;
         Type = mediaType;
         // Only images get an ImageSourceUrl metafield, holding the url that ImageId was set to.
-        if (mediaType == MediaContentType.IMAGE)
+        if (mediaType == MediaContentType.Image)
         {
             Metafields.Add(new EcMetafield("ImageSourceUrl", "single_line_text_field", this.ImageId));
         }
@@ -60,7 +60,7 @@ public class EcMedia
         // Any name that IsVideo does not recognize becomes an IMAGE.
         if (!EcVideoFileType.IsVideo(nameForType))
         {
-            return new EcMedia(url, MediaContentType.IMAGE, alt);
+            return new EcMedia(url, MediaContentType.Image, alt);
         }
 
         if (!EcVideoFileType.IsSupportedVideo(nameForType))
@@ -69,7 +69,7 @@ public class EcMedia
             return null;
         }
 
-        return new EcMedia(url, MediaContentType.VIDEO, alt);
+        return new EcMedia(url, MediaContentType.Video, alt);
     }
 
     public CreateMediaInput ToShopifyCreateModel(string? stagedUploadUrl = null)

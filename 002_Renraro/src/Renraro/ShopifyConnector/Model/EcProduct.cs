@@ -807,7 +807,7 @@ namespace Renraro.ShopifyConnector.Model
             Images = ecSettings.ProductFieldMapped.Contains("Images") || ecSettings.ProductFieldMapped.Contains("Image") || ecSettings.VariantFieldMapped.Contains("Images") || ecSettings.VariantFieldMapped.Contains("Image") ? new List<EcMedia>() : null;
             SeoTitle = ecSettings.ProductFieldMapped.Contains("SeoTitle") ? "" : null;
             SeoDescription = ecSettings.ProductFieldMapped.Contains("SeoDescription") ? "" : null;
-            Status = ecSettings.ProductFieldMapped.Contains("Status") ? ProductStatus.ARCHIVED : null;
+            Status = ecSettings.ProductFieldMapped.Contains("Status") ? ProductStatus.Archived : null;
             Tags = ecSettings.ProductFieldMapped.Contains("Tags") ? new List<string>() : null;
         }
 
@@ -928,7 +928,7 @@ namespace Renraro.ShopifyConnector.Model
                         if (ShopifyVideoSourceUrls.TryGetValue(ecImage.ImageId, out var videoGId))
                         {
                             media = shopifyProduct.Data.Product.Media.Nodes.FirstOrDefault(m =>
-                                m.MediaContentType == MediaContentType.VIDEO && m.Id.Equals(videoGId, StringComparison.InvariantCultureIgnoreCase));
+                                m.MediaContentType == MediaContentType.Video && m.Id.Equals(videoGId, StringComparison.InvariantCultureIgnoreCase));
                         }
                     }
                     else
@@ -942,7 +942,7 @@ namespace Renraro.ShopifyConnector.Model
                     }
                     
                     // Only include successfully uploaded media (not failed)
-                    if (media != null && media.Status != MediaStatus.FAILED) 
+                    if (media != null && media.Status != MediaStatus.Failed) 
                     {
                         ecImage.ShopifyGId = media.Id;
                     }
@@ -1126,7 +1126,7 @@ namespace Renraro.ShopifyConnector.Model
             }
             else
             {
-                product.ProductOptions = Variants.Any() ? VariantDimensions.ToShopifyCreateModel(null): null;
+                product.ProductOptions = Variants.Any() ? EcVariantDimension.ToShopifyCreateModel(VariantDimensions, null): null;
             }
 
             return product;

@@ -63,11 +63,11 @@ public class EcSettings : IEcSettings
     /// the system ones added in the constructor.
     /// </summary>
     public bool HasCollectionReferenceMetafields =>
-        MetafieldDefinitions.Any(m => m.OwnerType == MetafieldOwnerType.COLLECTION
+        MetafieldDefinitions.Any(m => m.OwnerType == MetafieldOwnerType.Collection
                                       && (m.Type == "collection_reference" || m.Type == "list.collection_reference"));
 
     public bool HasProductReferenceMetafields =>
-        MetafieldDefinitions.Any(m => m.OwnerType == MetafieldOwnerType.PRODUCT
+        MetafieldDefinitions.Any(m => m.OwnerType == MetafieldOwnerType.Product
                                       && (m.Type == "product_reference" || m.Type == "list.product_reference"));
 
     public List<string> LocalizeLanguages { get; } = new();
@@ -408,15 +408,15 @@ public class EcSettings : IEcSettings
 
         // Add additional mandatory Metafields, these are system controlled
         var metafieldsDescription = "This metafield is created and controlled by the Renraro Shopify Connector and should not be changed";
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.COLLECTION, "ItemId", "number_integer",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Collection, "ItemId", "number_integer",
             "Item Id for the Collection in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.PRODUCT, "ItemId", "number_integer",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Product, "ItemId", "number_integer",
             "Item Id for the Product in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.PRODUCTVARIANT, "ItemId", "number_integer",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Productvariant, "ItemId", "number_integer",
             "Item Id for the Product Variant in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.FILE, "ImageSourceUrl", "single_line_text_field",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.MediaImage, "ImageSourceUrl", "single_line_text_field",
             "Source URl for the Image in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.PRODUCT, "VideoSourceUrls", "json",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Product, "VideoSourceUrls", "json",
             "Source URLs for the Videos in Renraro",metafieldsDescription));
 
         // Checks run in order: SyncID, then SyncDate, then Key. The first missing mapping throws,

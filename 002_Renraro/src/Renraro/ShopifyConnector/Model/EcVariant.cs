@@ -600,7 +600,7 @@ namespace Renraro.ShopifyConnector.Model
             {
                 inventoryItem.Measurement = new InventoryItemMeasurementInput
                 {
-                    Weight = new WeightInput { Value = weight.Value, Unit = weightunit ?? WeightUnit.KILOGRAMS }
+                    Weight = new WeightInput { Value = weight.Value, Unit = weightunit ?? WeightUnit.Kilograms }
                 };
             }
             if (tracked != null)

@@ -32,6 +32,11 @@ namespace Renraro.ShopifyConnector.Model
         HashSet<string> ProductFieldMapped { get; }
         HashSet<string> CategoryFieldMapped { get; }
         HashSet<string> VariantFieldMapped { get; }
+        bool HasFileMapping { get; }
+        bool AddGuidToFileName { get; }
+        VariantSortOrderEnum VariantSortOrder { get; }
+        bool CategorySyncMsgAsString { get; }
+        bool ProductSyncMsgAsString { get; }
         /// <summary>
         /// The locations arrive as a Task that is not yet awaited, while the shop locales arrive as
         /// a loaded sequence.

@@ -22,4 +22,6 @@ public enum ShopifySettingsEnum
     ShopifyDefaultLanguage,
     ShopifyTimeZone,
     CronScheduleTimeZone,
+    AddGuidToFileName,
+    VariantSortOrder,
 }

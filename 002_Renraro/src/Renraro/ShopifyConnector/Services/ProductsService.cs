@@ -883,7 +883,7 @@ public partial class ProductsService : IProductsService
                         // missing.
                         quantities.ChangeFromQuantity = location?.Quantities.FirstOrDefault(q => q.Name.Equals("available", StringComparison.InvariantCultureIgnoreCase)) switch
                         {
-                            { } quantity => quantity.Quantity,
+                            { } quantity => (int?)quantity.Quantity,
                             _ => null
                         };
                     }
@@ -906,7 +906,7 @@ public partial class ProductsService : IProductsService
                                 {
                                     { } location => location.Quantities.FirstOrDefault(q => q.Name.Equals("available", StringComparison.InvariantCultureIgnoreCase)) switch
                                     {
-                                        { } quantity => quantity.Quantity,
+                                        { } quantity => (int?)quantity.Quantity,
                                         _ => null
                                     },
                                     _ => null
@@ -933,7 +933,7 @@ public partial class ProductsService : IProductsService
                             {
                                 { } location => location.Quantities.FirstOrDefault(q => q.Name.Equals("available", StringComparison.InvariantCultureIgnoreCase)) switch
                                 {
-                                    { } quantity => quantity.Quantity,
+                                    { } quantity => (int?)quantity.Quantity,
                                     _ => null
                                 },
                                 _ => null

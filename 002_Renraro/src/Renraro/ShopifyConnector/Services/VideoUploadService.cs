@@ -53,10 +53,10 @@ public class VideoUploadService(IShopifyApiClient shopifyApiClient, IHttpClientF
 			string mimeType = EcVideoFileType.GetMimeType(fileName);
 			IStagedUploadsCreate_StagedUploadsCreate_StagedTargets stagedTarget = await shopifyApiClient.StagedUploadCreate(new StagedUploadInput
 			{
-				Resource = StagedUploadTargetGenerateUploadResource.VIDEO,
+				Resource = StagedUploadTargetGenerateUploadResource.Video,
 				Filename = fileName,
 				MimeType = mimeType,
-				HttpMethod = StagedUploadHttpMethodType.POST,
+				HttpMethod = StagedUploadHttpMethodType.Post,
 				FileSize = fileSize.ToString()
 			}, cancellationToken);
 

@@ -38,7 +38,7 @@ namespace Renraro.ShopifyConnector.Utils
         /// Uses the current culture's integer rules, so text such as 12.0 or an empty value yields
         /// null.
         /// </summary>
-        public static int? ToInt(XElement field) =>
+        public static int? ToInt(this XElement field) =>
             int.TryParse(field.Value, out int value) ? value : null;
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace Renraro.ShopifyConnector.Utils
         /// resolved against the Shopify site time zone from the settings; values that carry an
         /// offset keep it.
         /// </summary>
-        public static DateTimeOffset? ToDateTime(XElement field, IEcSettings settings)
+        public static DateTimeOffset? ToDateTime(this XElement field, IEcSettings settings)
         {
             // Only text with no offset or Z suffix parses to an Unspecified kind. Text that
             // carries one gets another kind, skips this branch and is parsed again below with its
@@ -70,19 +70,19 @@ namespace Renraro.ShopifyConnector.Utils
         /// <summary>
         /// A DateTimeOffset from a value carrying an explicit UTC offset.
         /// </summary>
-        public static DateTimeOffset? ToDateTimeUtc(XElement field) =>
+        public static DateTimeOffset? ToDateTimeUtc(this XElement field) =>
             DateTimeOffset.TryParse(field.Value, out DateTimeOffset value) ? value : null;
 
         public static float? ToFloat(XElement field) =>
             float.TryParse(field.Value, NumberStyles.Any, CultureInfo.InvariantCulture, out float value) ? value : null;
 
-        public static decimal? ToDecimal(XElement field) =>
+        public static decimal? ToDecimal(this XElement field) =>
             decimal.TryParse(field.Value, NumberStyles.Any, CultureInfo.InvariantCulture, out decimal value) ? value : null;
 
-        public static double? ToDouble(XElement field) =>
+        public static double? ToDouble(this XElement field) =>
             double.TryParse(field.Value, NumberStyles.Any, CultureInfo.InvariantCulture, out double value) ? value : null;
 
-        public static bool? ToBool(XElement field)
+        public static bool? ToBool(this XElement field)
         {
             // bool.TryParse accepts True or False in any letter case, with surrounding whitespace
             // allowed.
@@ -100,15 +100,15 @@ namespace Renraro.ShopifyConnector.Utils
         /// Names match case-insensitively, and Enum.TryParse also accepts a numeric string, so "7"
         /// yields 7 cast to TEnum even when no member has that value.
         /// </summary>
-        public static TEnum? ToEnum<TEnum>(XElement field)
+        public static TEnum? ToEnum<TEnum>(this XElement field)
             where TEnum : struct =>
-            Enum.TryParse<TEnum>(field.Value, true, out var result) ? result : null;
+            Enum.TryParse<TEnum>(field.Value.Replace("_", ""), true, out var result) ? result : null;
 
         /// <summary>
         /// Keeps only non-null parser results, so entries that fail to parse drop out without
         /// notice; the list may be empty but is never null.
         /// </summary>
-        public static List<T> Multi<T>(XElement field, Func<XElement, T?> parser)
+        public static List<T> Multi<T>(this XElement field, Func<XElement, T?> parser)
         {
             List<T> result = [];
 
@@ -173,7 +173,7 @@ namespace Renraro.ShopifyConnector.Utils
         /// "a, b" and "c" give a, b and c. Empty pieces are kept, and a unit lands on the last
         /// piece: 1,2 with unit cm gives "1" and "2 cm".
         /// </summary>
-        public static List<string> SplitTrimMultiString(XElement field)
+        public static List<string> SplitTrimMultiString(this XElement field)
         {
             List<string> result = [];
             List<XElement> xElements = GetMultiXElements(field);

@@ -1,0 +1,22 @@
+using System.CodeDom.Compiler;
+using System.Runtime.CompilerServices;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient
+{
+    [System.CodeDom.Compiler.GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public enum StagedUploadTargetGenerateUploadResource
+    {
+        CollectionImage,
+        File,
+        Image,
+        Model3d,
+        ProductImage,
+        ShopImage,
+        Video,
+        BulkMutationVariables,
+        ReturnLabel,
+        UrlRedirectImport,
+        DisputeFileUpload
+    }
+}

@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface ICollectionDeleteInputInfo
+    {
+        bool IsIdSet { get; }
+    }
+}

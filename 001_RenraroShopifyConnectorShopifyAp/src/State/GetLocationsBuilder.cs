@@ -1,0 +1,204 @@
+using System;
+using System.Collections.Generic;
+using StrawberryShake;
+using StrawberryShake.Serialization;
+using StrawberryShake.Json;
+using System.Text.Json;
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    /// <summary>
+    /// The state builder for <see cref="GetLocations"/>
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("StrawberryShake", "15.1.10.0")]
+    public class GetLocationsBuilder
+        : global::StrawberryShake.OperationResultBuilder<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetLocationsResult>
+    {
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Int32, global::System.Int32> _intParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _stringParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.Boolean, global::System.Boolean> _booleanParser;
+        private readonly global::StrawberryShake.Serialization.ILeafValueParser<global::System.String, global::System.String> _iDParser;
+
+        public GetLocationsBuilder(
+            global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetLocationsResult> resultDataFactory
+            , global::StrawberryShake.Serialization.ISerializerResolver serializerResolver
+        ) : base()
+        {
+            ResultDataFactory = resultDataFactory ?? throw new global::System.ArgumentNullException(nameof(resultDataFactory));
+            _intParser = serializerResolver.GetLeafValueParser<global::System.Int32, global::System.Int32>("Int") ?? throw new global::System.ArgumentException("No serializer for type `Int` found.");
+            _stringParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("String") ?? throw new global::System.ArgumentException("No serializer for type `String` found.");
+            _booleanParser = serializerResolver.GetLeafValueParser<global::System.Boolean, global::System.Boolean>("Boolean") ?? throw new global::System.ArgumentException("No serializer for type `Boolean` found.");
+            _iDParser = serializerResolver.GetLeafValueParser<global::System.String, global::System.String>("ID") ?? throw new global::System.ArgumentException("No serializer for type `ID` found.");
+        }
+
+        protected override global::StrawberryShake.IOperationResultDataFactory<global::Renraro.ShopifyConnector.ShopifyApiClient.IGetLocationsResult> ResultDataFactory { get; }
+
+        protected override global::StrawberryShake.IOperationResultDataInfo BuildData(global::System.Text.Json.JsonElement obj)
+        {
+            return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetLocationsResultInfo(Deserialize_NonNullableIGetLocations_Locations(obj.GetPropertyOrNull("locations")));
+        }
+
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationConnectionData Deserialize_NonNullableIGetLocations_Locations(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            global::System.String? typeName = ((global::System.Text.Json.JsonElement)obj).GetProperty("__typename").GetString();
+            if (typeName?.Equals("LocationConnection", global::System.StringComparison.Ordinal) ?? false)
+            {
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationConnectionData(typeName, edges: Deserialize_NonNullableIGetLocations_Locations_EdgesNonNullableArray(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("edges")), pageInfo: Deserialize_NonNullableIGetLocations_Locations_PageInfo(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("pageInfo")));
+            }
+
+            throw new System.NotSupportedException();
+        }
+
+        private global::System.Collections.Generic.IReadOnlyList<global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationEdgeData> Deserialize_NonNullableIGetLocations_Locations_EdgesNonNullableArray(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            var list = new global::System.Collections.Generic.List<global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationEdgeData>();
+            foreach (global::System.Text.Json.JsonElement item in ((global::System.Text.Json.JsonElement)obj).EnumerateArray())
+            {
+                list.Add(Deserialize_NonNullableIGetLocations_Locations_Edges(item));
+            }
+            return list;
+        }
+
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationEdgeData Deserialize_NonNullableIGetLocations_Locations_Edges(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            global::System.String? typeName = ((global::System.Text.Json.JsonElement)obj).GetProperty("__typename").GetString();
+            if (typeName?.Equals("LocationEdge", global::System.StringComparison.Ordinal) ?? false)
+            {
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationEdgeData(typeName, node: Deserialize_NonNullableIGetLocations_Locations_Edges_Node(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("node")));
+            }
+
+            throw new System.NotSupportedException();
+        }
+
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationData Deserialize_NonNullableIGetLocations_Locations_Edges_Node(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            global::System.String? typeName = ((global::System.Text.Json.JsonElement)obj).GetProperty("__typename").GetString();
+            if (typeName?.Equals("Location", global::System.StringComparison.Ordinal) ?? false)
+            {
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.LocationData(typeName, id: Deserialize_NonNullableID(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("id")), name: Deserialize_NonNullableString(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("name")));
+            }
+
+            throw new System.NotSupportedException();
+        }
+
+        private global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData Deserialize_NonNullableIGetLocations_Locations_PageInfo(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            global::System.String? typeName = ((global::System.Text.Json.JsonElement)obj).GetProperty("__typename").GetString();
+            if (typeName?.Equals("PageInfo", global::System.StringComparison.Ordinal) ?? false)
+            {
+                return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.PageInfoData(typeName, hasNextPage: Deserialize_NonNullableBoolean(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("hasNextPage")), endCursor: Deserialize_String(((global::System.Text.Json.JsonElement?)obj).GetPropertyOrNull("endCursor")));
+            }
+
+            throw new System.NotSupportedException();
+        }
+
+        private global::System.Boolean Deserialize_NonNullableBoolean(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            return _booleanParser.Parse(obj.Value.GetBoolean());
+        }
+
+        private global::System.String Deserialize_NonNullableID(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            return _iDParser.Parse(obj.Value.GetString()!);
+        }
+
+        private global::System.String Deserialize_NonNullableString(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                throw new global::System.ArgumentNullException();
+            }
+
+            return _stringParser.Parse(obj.Value.GetString()!);
+        }
+
+        private global::System.String? Deserialize_String(global::System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                return null;
+            }
+
+            if (((global::System.Text.Json.JsonElement)obj).ValueKind == JsonValueKind.Null)
+            {
+                return null;
+            }
+
+            return _stringParser.Parse(obj.Value.GetString()!);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using StrawberryShake;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    public class GetVideoFilesResultInfo : global::StrawberryShake.IOperationResultDataInfo
+    {
+        public GetVideoFilesResultInfo(
+            global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileConnectionData? files)
+        {
+            Files = files;
+        }
+
+        public global::Renraro.ShopifyConnector.ShopifyApiClient.State.FileConnectionData? Files { get; }
+
+        public global::System.Collections.Generic.IReadOnlyCollection<global::StrawberryShake.EntityId> EntityIds
+        {
+            get
+            {
+                return global::System.Array.Empty<global::StrawberryShake.EntityId>();
+            }
+        }
+
+        public ulong Version { get; } = 0UL;
+
+        public global::StrawberryShake.IOperationResultDataInfo WithVersion(ulong version)
+        {
+            return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.GetVideoFilesResultInfo(
+                Files);
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface IMetafieldCapabilityCreateInputInfo
+    {
+        bool IsSmartCollectionConditionSet { get; }
+
+        bool IsAdminFilterableSet { get; }
+
+        bool IsUniqueValuesSet { get; }
+
+        bool IsAnalyticsQueryableSet { get; }
+
+        bool IsCartToOrderCopyableSet { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface IMetafieldIdentifierInputInfo
+    {
+        bool IsOwnerIdSet { get; }
+
+        bool IsNamespaceSet { get; }
+
+        bool IsKeySet { get; }
+    }
+}

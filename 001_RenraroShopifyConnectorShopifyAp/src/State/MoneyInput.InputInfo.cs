@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+
+namespace Renraro.ShopifyConnector.ShopifyApiClient.State
+{
+    [GeneratedCode("StrawberryShake", "15.1.10.0")]
+    internal interface IMoneyInputInfo
+    {
+        bool IsAmountSet { get; }
+
+        bool IsCurrencyCodeSet { get; }
+    }
+}

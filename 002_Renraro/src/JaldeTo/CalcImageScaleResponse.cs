@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+
+namespace JaldeTo
+{
+    [DebuggerStepThrough()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class CalcImageScaleResponse
+    {
+        
+        [MessageBodyMemberAttribute(Name="CalcImageScaleResponse", Namespace="http://renraro.com/", Order=0)]
+        public JaldeTo.CalcImageScaleResponseBody Body;
+        
+        public CalcImageScaleResponse()
+        {
+        }
+        
+        public CalcImageScaleResponse(JaldeTo.CalcImageScaleResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+}

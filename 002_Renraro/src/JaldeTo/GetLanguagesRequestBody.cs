@@ -1,0 +1,19 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace JaldeTo
+{
+    [DebuggerStepThrough()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [DataContractAttribute()]
+    public class GetLanguagesRequestBody
+    {
+        
+        public GetLanguagesRequestBody()
+        {
+        }
+    }
+}

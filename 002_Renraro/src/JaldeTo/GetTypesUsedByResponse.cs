@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.ServiceModel;
+
+namespace JaldeTo
+{
+    [DebuggerStepThrough()]
+    [GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(IsWrapped=false)]
+    public class GetTypesUsedByResponse
+    {
+        
+        [MessageBodyMemberAttribute(Name="GetTypesUsedByResponse", Namespace="http://renraro.com/", Order=0)]
+        public JaldeTo.GetTypesUsedByResponseBody Body;
+        
+        public GetTypesUsedByResponse()
+        {
+        }
+        
+        public GetTypesUsedByResponse(JaldeTo.GetTypesUsedByResponseBody Body)
+        {
+            this.Body = Body;
+        }
+    }
+}
