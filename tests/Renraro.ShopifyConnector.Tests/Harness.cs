@@ -70,6 +70,24 @@ public sealed class StandIns : IAsyncDisposable
     }
 }
 
+public static class StateExtensions
+{
+    /// <summary>
+    /// The shop stand-in's stored objects of one GraphQL type.
+    /// </summary>
+    public static List<JsonObject> Nodes(this JsonObject shopState, string type) =>
+        shopState["nodes"]!.AsObject().Select(node => node.Value!.AsObject()).Where(node => (string?)node["__typename"] == type).ToList();
+
+    /// <summary>
+    /// The backend stand-in's product or category element with that id.
+    /// </summary>
+    public static XElement Item(this XDocument backendData, string element, int id) =>
+        backendData.Descendants(element).Single(e => (int?)e.Attribute("id") == id);
+
+    public static string? Field(this XElement item, string name) =>
+        item.Element("Fields")?.Elements("Field").FirstOrDefault(f => (string?)f.Attribute("name") == name)?.Value;
+}
+
 /// <summary>
 /// The program's host with only IJaldeToClient replaced by a JaldeToClient that is past the
 /// licence check. Runs are counted through the connector's own sync-runs metric.
