@@ -98,7 +98,8 @@ public sealed class Connector : IAsyncDisposable
     private readonly MeterListener _listener = new();
     private readonly List<(string Mode, string Outcome)> _runs = [];
 
-    public Connector(StandIns standIns, IDictionary<string, string?>? settings = null)
+    /// <param name="services">Further changes to the host's services, made after its own registrations.</param>
+    public Connector(StandIns standIns, IDictionary<string, string?>? settings = null, Action<IServiceCollection>? services = null)
     {
         var all = new Dictionary<string, string?>
         {
@@ -122,7 +123,11 @@ public sealed class Connector : IAsyncDisposable
                 builder.UseSetting(key, value);
             }
 
-            builder.ConfigureServices(services => services.AddSingleton<IJaldeToClient>(BehindLicence));
+            builder.ConfigureServices(collection =>
+            {
+                collection.AddSingleton<IJaldeToClient>(BehindLicence);
+                services?.Invoke(collection);
+            });
         });
 
         _listener.InstrumentPublished = (instrument, listener) =>

@@ -478,9 +478,10 @@ public class CategoriesService : ICategoriesService
     }
 
     // Look for a custom metafield that only Renraro would create
+    // (GetCollections reads only the Renraro-App-Data.ItemId metafields; a key comes without its namespace)
     private static bool isCategoryCreatedByRenraro(IGetCollections_Collections_Edges category)
     {
         return category.Node.Metafields.Nodes
-            .Any(m => m.Key.Equals("Renraro-App-Data.ItemId", StringComparison.CurrentCultureIgnoreCase));
+            .Any(m => m.Key.Equals("ItemId", StringComparison.CurrentCultureIgnoreCase));
     }
 }

@@ -541,7 +541,7 @@ public class EcSettings : IEcSettings
     /// otherwise. Each call appends to LocalizeLanguages, so calling it again adds the locales a
     /// second time.
     /// </summary>
-    public async void UpdateValuesFromShopify(
+    public async Task UpdateValuesFromShopify(
         Task<IEnumerable<IGetLocations_Locations_Edges>> shopifyLocationsTask,
         IEnumerable<IGetLocalizeLanguages_ShopLocales> shopifyLocalizeLanguages)
     {

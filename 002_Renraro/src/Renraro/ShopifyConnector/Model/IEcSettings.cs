@@ -41,7 +41,7 @@ namespace Renraro.ShopifyConnector.Model
         /// The locations arrive as a Task that is not yet awaited, while the shop locales arrive as
         /// a loaded sequence.
         /// </summary>
-        void UpdateValuesFromShopify(Task<IEnumerable<IGetLocations_Locations_Edges>> shopifyLocations,
+        Task UpdateValuesFromShopify(Task<IEnumerable<IGetLocations_Locations_Edges>> shopifyLocations,
             IEnumerable<IGetLocalizeLanguages_ShopLocales> shopifyShopLocales);
 
     }

@@ -92,6 +92,10 @@ public class ConnectorWorkerService : IConnectorWorkerService, IBackgroundWorker
                             // Replacing the instance discards the stored schedule and the logging
                             // flag, so the next pass starts from a fresh RuntimeVariables.
                             runtimeVariables = new RuntimeVariables();
+                            // The fresh instance takes the disabled schedule at once, so the next
+                            // pass finds nothing changed and the message is not repeated every tick.
+                            runtimeVariables.UpdateNextSync(frequency);
+                            runtimeVariables.StopLoggingNextSynchronizationTime = true;
                         }
                         else if (runtimeVariables.Mode == SyncMode.Full)
                         {
@@ -165,7 +169,7 @@ public class ConnectorWorkerService : IConnectorWorkerService, IBackgroundWorker
                 Task<IEnumerable<IGetLocations_Locations_Edges>>? locationsEdges = locationsTask;
                 IEnumerable<IGetLocalizeLanguages_ShopLocales> shopifyLocales = await localizeLanguagesTask;
                 // Use the data from Shopify to populate the renraro Metadefinitions
-                ecSettingsToBeUpdated.UpdateValuesFromShopify(locationsEdges, shopifyLocales);
+                await ecSettingsToBeUpdated.UpdateValuesFromShopify(locationsEdges, shopifyLocales);
 
                 // Clearing these aliases leaves ecSettings untouched, and it still refers to the
                 // object updated above.

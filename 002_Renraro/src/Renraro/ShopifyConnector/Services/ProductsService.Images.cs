@@ -34,10 +34,19 @@ public partial class ProductsService
             await _shopifyApiClient.DeleteMedia(ecProduct.ShopifyGId, mediaToDelete, cancellationToken);
         }
 
-        // The alt text of existing images is written again, since the shop does not report it.
-        foreach (var image in ecProduct.Images.Where(i => i.ShopifyGId != null && !i.IsVideo && !string.IsNullOrEmpty(i.Alt)))
+        // The shop appends new media in the order they are created, after the media it kept.
+        List<string?> appendedMedia = [];
+
+        // The alt text of existing media is written again, since the shop does not report it. An
+        // image whose update fails is created again by updateImage and so gets a new id.
+        foreach (var image in ecProduct.Images.Where(i => i.ShopifyGId != null && !string.IsNullOrEmpty(i.Alt)))
         {
+            var shopifyGId = image.ShopifyGId;
             addImageStatusMessages(ecProduct, image, await updateImage(ecProduct, image, cancellationToken));
+            if (image.ShopifyGId != shopifyGId)
+            {
+                appendedMedia.Add(image.ShopifyGId);
+            }
         }
 
         // With SkipIfDuplicate an image whose ImageId stands earlier in the list is not created again.
@@ -62,6 +71,7 @@ public partial class ProductsService
                 chunk[i].ShopifyGId = media?.ElementAtOrDefault(i)?.Id;
             }
 
+            appendedMedia.AddRange(chunk.Select(i => i.ShopifyGId));
             var statuses = await waitUntilImagesAreProcessedInShopify(ecProduct, chunk, cancellationToken);
             foreach (var (image, status) in statuses)
             {
@@ -83,21 +93,21 @@ public partial class ProductsService
         foreach (var video in ecProduct.Images.Where(i => i.ShopifyGId == null && i.IsVideo))
         {
             await createVideo(ecProduct, video, cancellationToken);
+            appendedMedia.Add(video.ShopifyGId);
         }
 
-        // The shop appends new media, so the order is compared with the kept media followed by the
-        // new ones.
+        // The order is compared with the kept media followed by the new ones as they were created.
         var order = ecProduct.Images.Select(i => i.ShopifyGId).OfType<string>().Distinct().ToList();
-        var currentOrder = shopifyMedia.Select(m => m.Id).Where(order.Contains).ToList();
-        currentOrder.AddRange(order.Except(currentOrder));
+        var currentOrder = shopifyMedia.Select(m => m.Id).Concat(appendedMedia.OfType<string>()).Where(order.Contains).Distinct().ToList();
         if (!order.SequenceEqual(currentOrder))
         {
             var moves = order.Select((id, position) => new MoveInput() { Id = id, NewPosition = $"{position}" }).ToList();
             await _shopifyApiClient.ReorderProductImages(ecProduct.ShopifyGId, moves, cancellationToken);
         }
 
-        // The new images get the metafield through which UpdateValuesFromShopify finds them again.
-        var imageMetafields = newImages.Where(i => i.ShopifyGId != null)
+        // The new and the created again images get the metafield through which
+        // UpdateValuesFromShopify finds them again.
+        var imageMetafields = ecProduct.Images.Where(i => i.ShopifyGId != null && appendedMedia.Contains(i.ShopifyGId)).DistinctBy(i => i.ShopifyGId)
             .SelectMany(i => i.Metafields.Select(m => (i.ShopifyGId!, m))).ToList();
         tasksToWaitFor.Add(_metafieldService.SetMetafieldsAsync(imageMetafields, ecProduct.ErrorMessages, ecSettings, cancellationToken));
 

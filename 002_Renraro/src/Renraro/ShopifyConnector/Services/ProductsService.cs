@@ -595,7 +595,9 @@ public partial class ProductsService : IProductsService
         }
 
         // create Sales Channel
-        tasksToWaitFor.Add(publishProductSalesChannels(ecProduct, shopifySalesChannels, cancellationToken));
+        // Awaited before the markets are published, as on update: the sales channels include the
+        // market publications, so their unpublish must not overtake the market publish.
+        await publishProductSalesChannels(ecProduct, shopifySalesChannels, cancellationToken);
 
         // Publish markets
         tasksToWaitFor.Add(publishProductMarkets(ecProduct, shopifySalesChannels, cancellationToken));
@@ -1952,6 +1954,7 @@ public partial class ProductsService : IProductsService
     /// </summary>
     /// <param name="productOnlyInShopify">Product only available in Shopify.</param>
     /// <returns>true if product it created in Renraro or false if product is only created in Shopify</returns>
+    // GetProducts reads only the metafields with keys "Renraro-App-Data.ItemId", and a metafield's key comes without its namespace.
     private static bool isProductCreatedByRenraro(IGetProducts_Products_Edges productOnlyInShopify) =>
-        productOnlyInShopify.Node.Metafields.Nodes.Any(m => m.Key.Equals("Renraro-App-Data.ItemId", StringComparison.CurrentCultureIgnoreCase));
+        productOnlyInShopify.Node.Metafields.Nodes.Any(m => m.Key.Equals("ItemId", StringComparison.CurrentCultureIgnoreCase));
 }
