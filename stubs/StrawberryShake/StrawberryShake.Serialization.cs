@@ -199,100 +199,81 @@ namespace StrawberryShake.Serialization
         }
     }
 
-    public class StringSerializer : ScalarSerializer<string, string>
+    /// <summary>A scalar whose JSON value is already its runtime value.</summary>
+    public abstract class IdentitySerializer<T> : ScalarSerializer<T, T>
+    {
+        protected IdentitySerializer(string typeName)
+            : base(typeName)
+        {
+        }
+
+        public override T Parse(T serializedValue) => serializedValue;
+
+        protected override T Format(T runtimeValue) => runtimeValue;
+    }
+
+    public class StringSerializer : IdentitySerializer<string>
     {
         public StringSerializer(string typeName = "String")
             : base(typeName)
         {
         }
-
-        public override string Parse(string serializedValue) => serializedValue;
-
-        protected override string Format(string runtimeValue) => runtimeValue;
     }
 
-    public class IdSerializer : ScalarSerializer<string, string>
+    public class IdSerializer : IdentitySerializer<string>
     {
         public IdSerializer(string typeName = "ID")
             : base(typeName)
         {
         }
-
-        public override string Parse(string serializedValue) => serializedValue;
-
-        protected override string Format(string runtimeValue) => runtimeValue;
     }
 
-    public class BooleanSerializer : ScalarSerializer<bool, bool>
+    public class BooleanSerializer : IdentitySerializer<bool>
     {
         public BooleanSerializer(string typeName = "Boolean")
             : base(typeName)
         {
         }
-
-        public override bool Parse(bool serializedValue) => serializedValue;
-
-        protected override bool Format(bool runtimeValue) => runtimeValue;
     }
 
-    public class ByteSerializer : ScalarSerializer<byte, byte>
+    public class ByteSerializer : IdentitySerializer<byte>
     {
         public ByteSerializer(string typeName = "Byte")
             : base(typeName)
         {
         }
-
-        public override byte Parse(byte serializedValue) => serializedValue;
-
-        protected override byte Format(byte runtimeValue) => runtimeValue;
     }
 
-    public class ShortSerializer : ScalarSerializer<short, short>
+    public class ShortSerializer : IdentitySerializer<short>
     {
         public ShortSerializer(string typeName = "Short")
             : base(typeName)
         {
         }
-
-        public override short Parse(short serializedValue) => serializedValue;
-
-        protected override short Format(short runtimeValue) => runtimeValue;
     }
 
-    public class IntSerializer : ScalarSerializer<int, int>
+    public class IntSerializer : IdentitySerializer<int>
     {
         public IntSerializer(string typeName = "Int")
             : base(typeName)
         {
         }
-
-        public override int Parse(int serializedValue) => serializedValue;
-
-        protected override int Format(int runtimeValue) => runtimeValue;
     }
 
-    public class LongSerializer : ScalarSerializer<long, long>
+    public class LongSerializer : IdentitySerializer<long>
     {
         public LongSerializer(string typeName = "Long")
             : base(typeName)
         {
         }
-
-        public override long Parse(long serializedValue) => serializedValue;
-
-        protected override long Format(long runtimeValue) => runtimeValue;
     }
 
-    public class FloatSerializer : ScalarSerializer<double, double>
+    public class FloatSerializer : IdentitySerializer<double>
     {
         public FloatSerializer(string typeName = "Float")
             : base(typeName)
         {
         }
-
-        public override double Parse(double serializedValue) => serializedValue;
-
-        protected override double Format(double runtimeValue) => runtimeValue;
     }
 
     /// <summary>Decimal travels as a string, so no precision is lost on the way.</summary>
