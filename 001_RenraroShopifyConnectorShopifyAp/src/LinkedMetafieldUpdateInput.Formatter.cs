@@ -41,15 +41,15 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
             {
                 return false;
             }
-            return Namespace.Equals(other.Namespace) &&
-                   Key.Equals(other.Key);
+            return global::System.String.Equals(Namespace, other.Namespace) &&
+                   global::System.String.Equals(Key, other.Key);
         }
 
         public override int GetHashCode()
         {
             return 5 ^
-            (397 * Namespace.GetHashCode()) ^
-            (397 * Key.GetHashCode());
+            (397 * (Namespace?.GetHashCode() ?? 0)) ^
+            (397 * (Key?.GetHashCode() ?? 0));
         }
     }
 }
