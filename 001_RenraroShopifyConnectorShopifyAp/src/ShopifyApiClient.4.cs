@@ -161,6 +161,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 {
                     result.AddRange(r.Data.Files.Edges.Where(f => f.Node is IGetGenericFile_Files_Edges_Node_GenericFile).Select(f => (IGetGenericFile_Files_Edges_Node_GenericFile)f.Node).ToList());
                 }
+
+                throwOnErrorHandling(r?.Errors);
+
                 hasNextPage = r?.Data?.Files?.PageInfo?.HasNextPage ?? false;
                 endCursor = r?.Data?.Files?.PageInfo?.EndCursor;
             }
@@ -187,6 +190,9 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 {
                     result.AddRange(r.Data.Files.Edges.Where(f => f.Node is IGetMediaImageFiles_Files_Edges_Node_MediaImage).Select(f => (IGetMediaImageFiles_Files_Edges_Node_MediaImage)f.Node).ToList());
                 }
+
+                throwOnErrorHandling(r?.Errors);
+
                 hasNextPage = r?.Data?.Files?.PageInfo?.HasNextPage ?? false;
                 endCursor = r?.Data?.Files?.PageInfo?.EndCursor;
             }
@@ -598,6 +604,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
             {
                 r = await GraphQLClient.ReorderProductImages.ExecuteAsync(productId, moves, cancellationToken);
             }
+
+            throwOnErrorHandling(r.Errors);
         }
         #endregion
 
@@ -632,6 +640,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
             {
                 r = await GraphQLClient.UpdateOption.ExecuteAsync(productId, option, cancellationToken);
             }
+
+            throwOnErrorHandling(r.Errors);
         }
 
         public async Task DeleteOptions(string productId, IReadOnlyList<string> optionIds, CancellationToken cancellationToken)
@@ -647,6 +657,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
             {
                 r = await GraphQLClient.DeleteOptions.ExecuteAsync(productId, optionIds, ProductOptionDeleteStrategy.Position, cancellationToken);
             }
+
+            throwOnErrorHandling(r.Errors);
         }
 
         #endregion
@@ -1197,6 +1209,8 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
             {
                 r = await GraphQLClient.GetLocalizeLanguages.ExecuteAsync(cancellationToken);
             }
+
+            throwOnErrorHandling(r?.Errors);
 
             return r?.Data?.ShopLocales.Where(x => !x.Primary);
         }
