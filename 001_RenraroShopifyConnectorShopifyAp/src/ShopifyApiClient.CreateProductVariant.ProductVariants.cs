@@ -62,7 +62,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
                 return false;
             }
 
-            if (!InventoryItem!.Equals(other.InventoryItem))
+            if (!global::System.Object.Equals(InventoryItem, other.InventoryItem))
             {
                 return false;
             }
@@ -103,7 +103,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
             {
                 int hash = 5;
                 hash ^= 397 * Id.GetHashCode();
-                hash ^= 397 * InventoryItem!.GetHashCode();
+                hash ^= 397 * (InventoryItem?.GetHashCode() ?? 0);
                 hash ^= 397 * UpdatedAt.GetHashCode();
                 return hash;
             }
