@@ -40,6 +40,7 @@ public class ShopifyAuthHandler : DelegatingHandler
             var renewedToken = await _tokenService.RenewTokenAsync();
             request.Headers.Remove("X-Shopify-Access-Token");
             request.Headers.Add("X-Shopify-Access-Token", renewedToken);
+            response.Dispose();
             response = await base.SendAsync(request, cancellationToken);
         }
 
