@@ -84,7 +84,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             {
                 throw new ArgumentNullException();
             }
-            return _iDParser.Parse(obj.Value.GetString());
+            return _stringParser.Parse(obj.Value.GetString());
         }
 
         private IReadOnlyList<MediaUserErrorData> Deserialize_NonNullableIDeleteMedia_ProductDeleteMedia_MediaUserErrorsNonNullableArray(JsonElement? obj)
