@@ -106,7 +106,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
             {
                 return new global::Renraro.ShopifyConnector.ShopifyApiClient.State.MetafieldData(
                     typeName,
-                    Deserialize_NonNullableString(obj.GetPropertyOrNull("id")),
+                    Deserialize_NonNullableID(obj.GetPropertyOrNull("id")),
                     Deserialize_NonNullableString(obj.GetPropertyOrNull("type")),
                     Deserialize_NonNullableString(obj.GetPropertyOrNull("key")),
                     Deserialize_NonNullableString(obj.GetPropertyOrNull("namespace")),
@@ -122,7 +122,16 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
 
             if (obj.Value.ValueKind == JsonValueKind.Null) {throw new ArgumentNullException();}
 
-            return _iDParser.Parse(obj.Value.GetString());
+            return _stringParser.Parse(obj.Value.GetString()!);
+        }
+
+        private string Deserialize_NonNullableID(JsonElement? obj)
+        {
+            if (obj is null) {throw new ArgumentNullException();}
+
+            if (obj.Value.ValueKind == JsonValueKind.Null) {throw new ArgumentNullException();}
+
+            return _iDParser.Parse(obj.Value.GetString()!);
         }
     }
 }
