@@ -183,13 +183,30 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 case "Translation":
                     return new TranslationData(
                         __typename: __typename,
-                        key: Deserialize_NonNullableString(obj.GetPropertyOrNull("key")),
-                        locale: Deserialize_NonNullableString(obj.GetPropertyOrNull("locale")),
+                        key: Deserialize_NonNullableStringValue(obj.GetPropertyOrNull("key")),
+                        locale: Deserialize_NonNullableStringValue(obj.GetPropertyOrNull("locale")),
                         value: Deserialize_String(obj.GetPropertyOrNull("value")),
                         outdated: Deserialize_NonNullableBoolean(obj.GetPropertyOrNull("outdated")));
 
                 default:
                     throw new System.NotSupportedException();
+            }
+        }
+
+        private string Deserialize_NonNullableStringValue(System.Text.Json.JsonElement? obj)
+        {
+            if (obj is null)
+            {
+                throw new System.ArgumentNullException();
+            }
+
+            if (obj.Value.ValueKind == System.Text.Json.JsonValueKind.Null)
+            {
+                throw new System.ArgumentNullException();
+            }
+            else
+            {
+                return _stringParser.Parse(obj.Value.GetString())!;
             }
         }
 
