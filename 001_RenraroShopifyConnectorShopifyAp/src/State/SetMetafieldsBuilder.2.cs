@@ -127,7 +127,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient.State
                 throw new ArgumentNullException();
             }
 
-            return _iDParser.Parse(obj.Value.GetString())!;
+            return _stringParser.Parse(obj.Value.GetString())!;
         }
 
         private IHasMetafieldsData Deserialize_NonNullableIHasMetafieldsData(
