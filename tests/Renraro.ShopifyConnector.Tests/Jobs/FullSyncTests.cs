@@ -74,6 +74,7 @@ public class FullSyncTests
         var shop = await standIns.ShopState();
         Assert.Equal(["Canvas Shopper", "Ceramic Mug", "Classic T-Shirt", "Wool Scarf"], shop.Nodes("Product").Select(p => (string)p["title"]!).Order());
         Assert.Equal(3, shop.Nodes("Collection").Count);
+        Assert.Contains(shop.Nodes("Collection"), c => (string)c["title"]! == "Bags and Scarves");
         Assert.Equal(3, shop.Nodes("ProductVariant").Count(v => shop.Nodes("Product").Single(p => (string)p["title"]! == "Classic T-Shirt")["variants"]!.AsArray().Any(id => (string)id! == (string)v["id"]!)));
     }
 

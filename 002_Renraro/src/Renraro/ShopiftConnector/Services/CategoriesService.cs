@@ -79,10 +79,7 @@ public class CategoriesService : ICategoriesService
                     // Get locale translations for the category. Key is ex "nb-NO"
                     var translations = await _shopifyApiClient.GetTranslations(ecCategory.ShopifyGId, ecSettings.LocalizeLanguages, ct);
 
-                    if (ecCategory.ShopifyModifiedDate != null && !fullSyncNeeded)
-                    {
-                        await updateCategory(ecCategory, shopifyPublications, translations, ecSettings, tasksToWaitFor, ct);
-                    }
+                    await updateCategory(ecCategory, shopifyPublications, translations, ecSettings, tasksToWaitFor, ct);
                 }
                 else
                 {
