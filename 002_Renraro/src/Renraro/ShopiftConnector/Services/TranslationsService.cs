@@ -36,6 +36,7 @@ public class TranslationsService : ITranslationsService
 
         foreach (var translation in translations)
         {
+            originalValue = null;
             switch (translation.Key)
             {
                 case "body_html":
