@@ -325,8 +325,8 @@ public class EcCategory
 
         if (!string.IsNullOrEmpty(Image) && !_settings.CategorySyncType.HasFlag(SyncTypeEnum.IgnoreImages))
         {
-            var client = new HttpClient();
-            var response = await client.GetAsync(Image);
+            using var client = new HttpClient();
+            using var response = await client.GetAsync(Image);
             api.Image = new ImageInput
             {
                 Src = Image
