@@ -403,8 +403,8 @@ public class EcCategory
         {
             // The image URL is requested once and awaited before the input gets it as its source,
             // so a request that fails to complete throws out of this method.
-            var httpClient = new HttpClient();
-            await httpClient.GetAsync(Image);
+            using var httpClient = new HttpClient();
+            using var response = await httpClient.GetAsync(Image);
             result.Image = new()
             {
                 Src = Image,
