@@ -336,7 +336,7 @@ public class EcProduct
                         // For file-type metafields, values that already include a shop global id
                         // are kept as the metafield itself. Otherwise each URL becomes a file
                         // upload named after its last path segment, and the metafield is not
-                        // added. An invalid or relative URL makes `new Uri` throw.
+                        // added. An invalid or relative URL is skipped.
                         if (metafield.Type is "file_reference" or "list.file_reference" or "file_reference_image" or "list.file_reference_image")
                         {
                             var urls = EcApiParser.Multi<string>(field, EcApiParser.ToString);
@@ -348,7 +348,7 @@ public class EcProduct
                                 {
                                     // For a URL whose path ends in /docs/manual.pdf, the last
                                     // segment is "manual.pdf".
-                                    var fileName = new Uri(url).Segments.LastOrDefault();
+                                    var fileName = Uri.TryCreate(url, UriKind.Absolute, out var uri) ? uri.Segments.LastOrDefault() : null;
                                     if (!string.IsNullOrEmpty(url) && !string.IsNullOrEmpty(fileName) && !string.IsNullOrEmpty(key))
                                         Files.Add(new EcFile(url, fileName, key, culture));
                                 }
