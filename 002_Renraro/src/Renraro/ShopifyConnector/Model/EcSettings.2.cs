@@ -262,8 +262,8 @@ namespace Renraro.ShopifyConnector.Model
 			variantFieldOutput.UnionWith((settings.XPathSelectElements($"/Response/Result/Channel/Variant/Mappings/Mapping[OutputKind='Field' or OutputKind='Image']")?.Elements("To")?.Select(e => e.Value.ToString())) ?? Array.Empty<string>());
 
 			var marketPrices = this.MarketPrices;
-			marketPrices.AddRange(settings.XPathSelectElements($"/Response/Result/Channel/Product/Mappings")?.Elements()?.Elements("To")?.Where(e => e.Value.StartsWith("price_",StringComparison.InvariantCultureIgnoreCase))?.Select(e => e.Value.ToString().Replace("price_", ""))?.ToList() ?? new());
-			marketPrices.AddRange(settings.XPathSelectElements($"/Response/Result/Channel/Variant/Mappings")?.Elements()?.Elements("To")?.Where(e => e.Value.StartsWith("price_",StringComparison.InvariantCultureIgnoreCase))?.Select(e => e.Value.ToString().Replace("price_", ""))?.ToList() ?? new());
+			marketPrices.AddRange(settings.XPathSelectElements($"/Response/Result/Channel/Product/Mappings")?.Elements()?.Elements("To")?.Where(e => e.Value.StartsWith("price_",StringComparison.InvariantCultureIgnoreCase))?.Select(e => e.Value.ToString().Substring("price_".Length))?.ToList() ?? new());
+			marketPrices.AddRange(settings.XPathSelectElements($"/Response/Result/Channel/Variant/Mappings")?.Elements()?.Elements("To")?.Where(e => e.Value.StartsWith("price_",StringComparison.InvariantCultureIgnoreCase))?.Select(e => e.Value.ToString().Substring("price_".Length))?.ToList() ?? new());
 			this.MarketPrices = this.MarketPrices.Distinct().ToList();
 
 			this.MetafieldDefinitions = EcMetafieldDefinition.Parse(settings, logger, DefaultCulture);
@@ -319,11 +319,11 @@ namespace Renraro.ShopifyConnector.Model
 		/// </summary>
 		/// <param name="shopifyLocationsTask">Task with all the locations for this Shopify store</param>
 		/// <param name="shopifyLocalizeLanguages">The localize languages enabled in this Shopify store</param>
-		public async void UpdateValuesFromShopify(Task<IEnumerable<IGetLocations_Locations_Edges>> shopifyLocationsTask, IEnumerable<IGetLocalizeLanguages_ShopLocales>? shopifyLocalizeLanguages)
+		public void UpdateValuesFromShopify(Task<IEnumerable<IGetLocations_Locations_Edges>> shopifyLocationsTask, IEnumerable<IGetLocalizeLanguages_ShopLocales>? shopifyLocalizeLanguages)
 		{
 			if (this.Locations.Any())
 			{
-				IEnumerable<IGetLocations_Locations_Edges> shopifyLocations = await shopifyLocationsTask;
+				IEnumerable<IGetLocations_Locations_Edges> shopifyLocations = shopifyLocationsTask.GetAwaiter().GetResult();
 				// First we populate the ShopifyGId with the ids from Shopify
 				foreach (EcQuantityLocation location in this.Locations)
 				{
