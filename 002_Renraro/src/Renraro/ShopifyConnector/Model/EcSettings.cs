@@ -388,13 +388,13 @@ public class EcSettings : IEcSettings
         var productMarketPrices = MarketPrices;
         productMarketPrices.AddRange(settings.XPathSelectElements("/Response/Result/Channel/Product/Mappings")
                        ?.Elements()?.Elements("To").Where(e => e.Value.StartsWith("price_", StringComparison.InvariantCultureIgnoreCase))
-                       .Select(e => e.Value.ToString().Replace("price_", "")).ToList()
+                       .Select(e => e.Value.ToString().Replace("price_", "", StringComparison.InvariantCultureIgnoreCase)).ToList()
                    ?? new List<string>());
             
         var variantMarketPrices = MarketPrices;
         variantMarketPrices.AddRange(settings.XPathSelectElements("/Response/Result/Channel/Variant/Mappings")
                        ?.Elements()?.Elements("To").Where(e => e.Value.StartsWith("price_", StringComparison.InvariantCultureIgnoreCase))
-                       .Select(e => e.Value.ToString().Replace("price_", "")).ToList()
+                       .Select(e => e.Value.ToString().Replace("price_", "", StringComparison.InvariantCultureIgnoreCase)).ToList()
                    ?? new List<string>());
 
 
