@@ -242,7 +242,7 @@ public class EcVariant
                                     {
                                         foreach (var fileUrl in value)
                                         {
-                                            var originalFileName = new Uri(fileUrl).Segments.LastOrDefault();
+                                            var originalFileName = Uri.TryCreate(fileUrl, UriKind.Absolute, out var fileUri) ? fileUri.Segments.LastOrDefault() : null;
                                             if (!string.IsNullOrEmpty(fileUrl) && !string.IsNullOrEmpty(originalFileName) && !string.IsNullOrEmpty(key))
                                             {
                                                 Files.Add(new(fileUrl, originalFileName, key, culture));
