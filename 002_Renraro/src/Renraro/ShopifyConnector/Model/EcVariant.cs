@@ -328,9 +328,14 @@ namespace Renraro.ShopifyConnector.Model
                                     {
                                         foreach (var url in urls)
                                         {
-                                            // Each value must be an absolute URI, since the Uri
-                                            // constructor throws on anything else.
-                                            var fileName = new Uri(url)?.Segments.LastOrDefault();
+                                            // Each value must be an absolute URI; anything else is
+                                            // reported as an error and skipped.
+                                            if (!Uri.TryCreate(url, UriKind.Absolute, out var uri))
+                                            {
+                                                ErrorMessages.Add($"The file url '{url}' of the mapping '{key}' is not a valid absolute url");
+                                                continue;
+                                            }
+                                            var fileName = uri.Segments.LastOrDefault();
                                             var file = EcFile.Create(url, fileName, key, culture, ErrorMessages);
                                             if (file != null)
                                             {
