@@ -665,9 +665,7 @@ public partial class ProductsService : IProductsService
                                 // Sometimes the value 'ChangeFromQuantity' is wrong. If it is wrong then read the correct value and retry one more time
                                 var freshInventoryQuantities = await _shopifyApiClient.GetInventoryQuantities(updateInventoryQuanty.Quantities[0].InventoryItemId, cancellationToken);
                                 // For each quantity, ChangeFromQuantity is refreshed from the
-                                // newly read levels, and the whole group is sent again. A group
-                                // with three locations is therefore sent up to three times here,
-                                // each time with one more quantity refreshed.
+                                // newly read levels, and the whole group is then sent once.
                                 foreach (var quantities in updateInventoryQuanty.Quantities) 
                                 {
                                     quantities.ChangeFromQuantity = freshInventoryQuantities?.Data?.InventoryItem?.InventoryLevels?
@@ -675,16 +673,18 @@ public partial class ProductsService : IProductsService
                                         .FirstOrDefault(q => q.Location?.Id == quantities.LocationId)?
                                         .Quantities?
                                         .FirstOrDefault(q => q.Name.Equals("available", StringComparison.InvariantCultureIgnoreCase))?.Quantity;
-                                    try
-                                    {
-                                        await _shopifyApiClient.SetInventoryQuantities(updateInventoryQuanty, cancellationToken);
-                                    }
-                                    catch (Exception ex)
-                                    {
-                                        // Called from parallel variant bodies, so the shared list
-                                        // is changed through addErrorMessage, which locks it.
-                                        addErrorMessage(errorMessages, ex.Message);
-                                    }
+                                }
+
+                                try
+                                {
+                                    await _shopifyApiClient.SetInventoryQuantities(updateInventoryQuanty, cancellationToken);
+                                    continue;
+                                }
+                                catch
+                                {
+                                    // Not recorded here, because the last attempt below may still
+                                    // succeed. Errors from parallel variant bodies are added
+                                    // through addErrorMessage, which locks the shared list.
                                 }
 
                                 // Sometimes the changeFromQuantity is not correct, when it is in the archive mode // https://stackoverflow.com/questions/75500328/getting-error-changefromquantity-does-not-match-the-current-value
