@@ -179,7 +179,7 @@ public class CatalogueDetailsTests
 
     /// <summary>
     /// A unit is sold in the shop between the connector's read of the stock and its compare-and-set:
-    /// the set is refused, and the connector reads the stock again and sets it.
+    /// the set is refused, and the connector reads the stock again and sets it, with no error kept.
     /// </summary>
     [Fact]
     public async Task A_stock_set_refused_as_stale_is_retried_with_the_quantity_read_again()
@@ -199,6 +199,7 @@ public class CatalogueDetailsTests
         Assert.Equal(9, sale.Sold);
         Assert.Contains("The specified compare quantity does not match the current quantity", sale.FirstAnswer);
         Assert.Equal("6/2", Stock(await standIns.ShopState())["TS-RED-S"]);
+        Assert.DoesNotContain("does not match", (await standIns.BackendData()).Item("Product", 1002).Field("SyncMsg") ?? "");
     }
 
     /// <summary>

@@ -915,18 +915,18 @@ public partial class ProductsService : IProductsService
                                 },
                                 _ => null
                             };
-
-                            try
-                            {
-                                await _shopifyApiClient.SetInventoryQuantities(updateInventoryQuanty, cancellationToken);
-                            }
-                            catch (Exception e)
-                            {
-                                addErrorMessage(errorMessages, e.Message);
-                            }
                         }
 
-                        // The last attempt finds the location by the update's Name instead of by
+                        try
+                        {
+                            await _shopifyApiClient.SetInventoryQuantities(updateInventoryQuanty, cancellationToken);
+                            continue;
+                        }
+                        catch (Exception)
+                        {
+                        }
+
+                        // When that retry fails, the last attempt finds the location by the update's Name instead of by
                         // id, case-insensitively, and writes the value into the first quantity
                         // only.
                         var location2 = freshInventoryQuantities?.Data switch
