@@ -150,6 +150,25 @@ public class MediaTests
         Assert.Equal("Care sheet (wool)", (string)again["scarf-care-en.pdf"]["alt"]!);
     }
 
+    [Fact]
+    public async Task A_file_reference_that_is_no_absolute_url_is_reported_and_the_run_goes_on()
+    {
+        await using var standIns = await StandIns.StartAsync();
+        var data = await standIns.BackendData();
+        const string sizeGuide = "metafield|custom|size_guide|file_reference|Size guide";
+        data.Item("Product", 1002).Element("Fields")!.Elements("Field").Single(f => (string?)f.Attribute("name") == sizeGuide).Value = "media/tshirt-size-guide.pdf";
+        data.Item("Variant", 2101).Element("Fields")!.Add(new XElement("Field", new XAttribute("name", sizeGuide), "media/red-small.pdf"));
+        await standIns.SetBackendData(data);
+        await using (var connector = new Connector(standIns))
+        {
+            Assert.Equal(("full", "success"), await connector.WaitForRun());
+        }
+
+        var message = (await standIns.BackendData()).Item("Product", 1002).Field("SyncMsg");
+        Assert.Contains("The file url 'media/tshirt-size-guide.pdf' of the mapping", message);
+        Assert.Contains("The file url 'media/red-small.pdf' of the mapping", message);
+    }
+
     [Theory]
     [InlineData("false", "Cafe_Moller_v2.pdf", true)]
     [InlineData("false", "Cafe_Moller_v2_3f2504e0-4f89-11d3-9a0c-0305e82c3301.pdf", false)]

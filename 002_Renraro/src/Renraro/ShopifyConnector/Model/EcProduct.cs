@@ -465,8 +465,15 @@ namespace Renraro.ShopifyConnector.Model
                                             // path segment becomes the file name, for example
                                             // hero.png. The file is stored in Files under the
                                             // metafield key and the field's culture, and the
-                                            // metafield itself is not added to Metafields.
-                                            var fileName = new Uri(mediaUrl)?.Segments.LastOrDefault();
+                                            // metafield itself is not added to Metafields. A
+                                            // value that is not an absolute URL is reported as
+                                            // an error and skipped.
+                                            if (!Uri.TryCreate(mediaUrl, UriKind.Absolute, out var uri))
+                                            {
+                                                ErrorMessages.Add($"The file url '{mediaUrl}' of the mapping '{key}' is not a valid absolute url");
+                                                return;
+                                            }
+                                            var fileName = uri.Segments.LastOrDefault();
                                             var file = EcFile.Create(mediaUrl, fileName, key!, culture, ErrorMessages);
                                             if (file != null)
                                             {
