@@ -20,6 +20,7 @@ public class ShopifyAuthHandler : DelegatingHandler
             var newToken = await _tokenService.RenewTokenAsync();
             request.Headers.Remove("X-Shopify-Access-Token");
             request.Headers.Add("X-Shopify-Access-Token", newToken);
+            response.Dispose();
             response = await base.SendAsync(request, cancellationToken);
         }
         return response;
