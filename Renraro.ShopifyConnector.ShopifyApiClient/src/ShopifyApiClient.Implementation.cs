@@ -1283,7 +1283,7 @@ namespace Renraro.ShopifyConnector.ShopifyApiClient
 
         private bool isThrottledThenSleep(StrawberryShake.IOperationResult result)
         {
-            if (result.Errors.Any(e => e?.Code?.Equals("THROTTLED") == true))
+            if (result.Errors.Any(e => e?.Code?.Equals(ShopifyThrottleHandler.ThrottledCode) == true))
             {
                 _logger.LogDebug($"Sleep {SleepOnThrottled} second since the Shopify rate limits is hit");
                 System.Threading.Thread.Sleep(SleepOnThrottled * 1000);

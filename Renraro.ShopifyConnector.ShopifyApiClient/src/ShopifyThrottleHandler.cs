@@ -244,7 +244,7 @@ public class ShopifyThrottleHandler : DelegatingHandler
         {
             return new Retry(TimeSpan.FromSeconds(DefaultRetryAfterSeconds), true);
         }
-        if (errorCodes.Contains("TOO_MANY_PARALLEL_REQUESTS_FOR_THIS_PRODUCT"))
+        if (errorCodes.Contains(ShopifyApiClient.OnTooManyParallelRequestsCode))
         {
             // Retry only after all pending requests for the same product were put in the queue (this only controls the order of execution)
             return new Retry(TimeSpan.FromSeconds(TooManyParallelRequestsRetryAfterSeconds), false);

@@ -479,6 +479,6 @@ public class CategoriesService : ICategoriesService
     private static bool isCategoryCreatedByRenraro(IGetCollections_Collections_Edges category)
     {
         return category.Node.Metafields.Nodes
-            .Any(m => m.Key.Equals("ItemId", StringComparison.CurrentCultureIgnoreCase));
+            .Any(m => m.Key.Equals(EcMetafieldDefinition.ItemIdKey, StringComparison.CurrentCultureIgnoreCase));
     }
 }

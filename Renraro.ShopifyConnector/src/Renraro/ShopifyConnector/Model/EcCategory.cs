@@ -77,7 +77,7 @@ public class EcCategory
         Id = categoryId;
         // Added before any field is read, so every parsed category carries its numeric id as the
         // ItemId metafield, ahead of the mapped metafields.
-        Metafields.Add(new EcMetafield($"ItemId", "number_integer", $"{Id}"));
+        Metafields.Add(new EcMetafield(EcMetafieldDefinition.ItemIdKey, "number_integer", $"{Id}"));
 
         var fields = category?.XPathSelectElements("Fields/Field");
         if (fields != null)

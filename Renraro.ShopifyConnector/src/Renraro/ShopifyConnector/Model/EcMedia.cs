@@ -42,7 +42,7 @@ public class EcMedia
         // Only images get an ImageSourceUrl metafield, holding the url that ImageId was set to.
         if (mediaType == MediaContentType.Image)
         {
-            Metafields.Add(new EcMetafield("ImageSourceUrl", "single_line_text_field", this.ImageId));
+            Metafields.Add(new EcMetafield(EcMetafieldDefinition.ImageSourceUrl, "single_line_text_field", this.ImageId));
         }
     }
 

@@ -212,7 +212,7 @@ namespace Renraro.ShopifyConnector.Model
 
             Id = pid;
             //Add ItemId so products can be identified by Shopify webhooks
-            Metafields.Add( new EcMetafield("ItemId","number_integer", $"{Id}"));
+            Metafields.Add( new EcMetafield(EcMetafieldDefinition.ItemIdKey,"number_integer", $"{Id}"));
 
             //Add RelatedCategories
             if (relatedCategories != null)
@@ -487,7 +487,7 @@ namespace Renraro.ShopifyConnector.Model
                                     Metafields.Add(ecMetafield);
                                 }
                             }
-                            else if (key.StartsWith("quantity_refloc", StringComparison.InvariantCultureIgnoreCase))
+                            else if (key.StartsWith(EcVariant.CreateQuantityRefLoc, StringComparison.InvariantCultureIgnoreCase))
                             {
                                 // Builds a create-quantity entry for the default variant from the
                                 // key and settings; null results are skipped.
@@ -497,7 +497,7 @@ namespace Renraro.ShopifyConnector.Model
                                     quantities.Add(quantityCreate);
                                 }
                             }
-                            else if (key.StartsWith("quantityUpdate_refloc", StringComparison.InvariantCultureIgnoreCase))
+                            else if (key.StartsWith(EcVariant.UpdateQuantityRefLoc, StringComparison.InvariantCultureIgnoreCase))
                             {
                                 var quantityUpdate = EcVariant.GetUpdateQuantity(ecSettings, logger, field, key);
                                 if (quantityUpdate != null)
@@ -1005,7 +1005,7 @@ namespace Renraro.ShopifyConnector.Model
             }
 
             var json = JsonSerializer.Serialize(videoMap);
-            var metafield = new EcMetafield("VideoSourceUrls", "json", json);
+            var metafield = new EcMetafield(EcMetafieldDefinition.VideoSourceUrls, "json", json);
             
             return metafield.ToShopifySetModel(ShopifyGId);
         }

@@ -408,15 +408,15 @@ public class EcSettings : IEcSettings
 
         // Add additional mandatory Metafields, these are system controlled
         var metafieldsDescription = "This metafield is created and controlled by the Renraro Shopify Connector and should not be changed";
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Collection, "ItemId", "number_integer",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Collection, EcMetafieldDefinition.ItemIdKey, "number_integer",
             "Item Id for the Collection in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Product, "ItemId", "number_integer",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Product, EcMetafieldDefinition.ItemIdKey, "number_integer",
             "Item Id for the Product in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Productvariant, "ItemId", "number_integer",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Productvariant, EcMetafieldDefinition.ItemIdKey, "number_integer",
             "Item Id for the Product Variant in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.MediaImage, "ImageSourceUrl", "single_line_text_field",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.MediaImage, EcMetafieldDefinition.ImageSourceUrl, "single_line_text_field",
             "Source URl for the Image in Renraro",metafieldsDescription));
-        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Product, "VideoSourceUrls", "json",
+        MetafieldDefinitions.Add(new EcMetafieldDefinition(MetafieldOwnerType.Product, EcMetafieldDefinition.VideoSourceUrls, "json",
             "Source URLs for the Videos in Renraro",metafieldsDescription));
 
         // Checks run in order: SyncID, then SyncDate, then Key. The first missing mapping throws,

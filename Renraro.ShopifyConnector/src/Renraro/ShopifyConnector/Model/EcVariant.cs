@@ -173,7 +173,7 @@ namespace Renraro.ShopifyConnector.Model
             Id = variantInstanceId;
             // Every variant carries its export id as an integer metafield, added before any mapped
             // metafield.
-            Metafields.Add(new EcMetafield("ItemId", "number_integer", $"{Id}"));
+            Metafields.Add(new EcMetafield(EcMetafieldDefinition.ItemIdKey, "number_integer", $"{Id}"));
 
             var fields = variant.XPathSelectElements("Fields/Field");
             var imageFields = variant?.XPathSelectElements("Images/Image");
@@ -752,8 +752,8 @@ namespace Renraro.ShopifyConnector.Model
                         image.ImageId = image.ImageId + "_Position_" + variant.Position;
                         if (image.Type == MediaContentType.Image)
                         {
-                            image.Metafields.RemoveAll(m => m.Key.Equals("ImageSourceUrl", StringComparison.InvariantCultureIgnoreCase));
-                            image.Metafields.Add(new EcMetafield("ImageSourceUrl", "single_line_text_field", image.ImageId));
+                            image.Metafields.RemoveAll(m => m.Key.Equals(EcMetafieldDefinition.ImageSourceUrl, StringComparison.InvariantCultureIgnoreCase));
+                            image.Metafields.Add(new EcMetafield(EcMetafieldDefinition.ImageSourceUrl, "single_line_text_field", image.ImageId));
                         }
                     }
                 }

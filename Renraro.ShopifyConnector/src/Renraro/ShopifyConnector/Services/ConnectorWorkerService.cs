@@ -142,7 +142,7 @@ public class ConnectorWorkerService : IConnectorWorkerService, IBackgroundWorker
         var modeName = runtimeVariables.Mode.ToString().ToLowerInvariant();
         using Activity? activity = ConnectorTelemetry.ActivitySource.StartActivity(
             $"Shopify {modeName} synchronization", ActivityKind.Internal);
-        activity?.SetTag("renraro.sync.mode", modeName);
+        activity?.SetTag(ConnectorTelemetry.SyncModeTag, modeName);
         var stopwatch = Stopwatch.StartNew();
         // Stays success unless a catch block overwrites it, and the finally block reports
         // whichever value remains.
@@ -285,10 +285,10 @@ public class ConnectorWorkerService : IConnectorWorkerService, IBackgroundWorker
         }
         finally
         {
-            activity?.SetTag("renraro.sync.outcome", outcome);
+            activity?.SetTag(ConnectorTelemetry.SyncOutcomeTag, outcome);
             // The same mode and outcome tags go on both the run counter and the duration in
             // seconds, so each can be split by mode and outcome.
-            var tags = new TagList { { "renraro.sync.mode", modeName }, { "renraro.sync.outcome", outcome } };
+            var tags = new TagList { { ConnectorTelemetry.SyncModeTag, modeName }, { ConnectorTelemetry.SyncOutcomeTag, outcome } };
             ConnectorTelemetry.SyncRuns.Add(1, tags);
             ConnectorTelemetry.SyncDuration.Record(stopwatch.Elapsed.TotalSeconds, tags);
         }

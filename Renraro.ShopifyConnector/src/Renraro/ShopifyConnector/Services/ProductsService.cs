@@ -434,9 +434,9 @@ public partial class ProductsService : IProductsService
     private static Activity? startProductActivity(string name, EcProduct ecProduct, string operation)
     {
         var activity = ConnectorTelemetry.ActivitySource.StartActivity(name);
-        activity?.SetTag("renraro.product.id", ecProduct.Id);
-        activity?.SetTag("renraro.product.title", ecProduct.Title);
-        activity?.SetTag("renraro.product.operation", operation);
+        activity?.SetTag(ConnectorTelemetry.ProductIdTag, ecProduct.Id);
+        activity?.SetTag(ConnectorTelemetry.ProductTitleTag, ecProduct.Title);
+        activity?.SetTag(ConnectorTelemetry.ProductOperationTag, operation);
         return activity;
     }
 
@@ -459,8 +459,8 @@ public partial class ProductsService : IProductsService
 
         if (activity is not null)
         {
-            activity.SetTag("shopify.product.id", ecProduct.ShopifyId);
-            activity.SetTag("renraro.product.outcome", outcome);
+            activity.SetTag(ConnectorTelemetry.ShopifyProductIdTag, ecProduct.ShopifyId);
+            activity.SetTag(ConnectorTelemetry.ProductOutcomeTag, outcome);
             // A span already marked by ConnectorTelemetry.SetError in the catch keeps that status
             // and description; otherwise all error messages, joined with commas, become the
             // description.
@@ -473,12 +473,12 @@ public partial class ProductsService : IProductsService
         // The counter gets one series per operation and outcome pair, e.g. update with warning.
         ConnectorTelemetry.ProductsProcessed.Add(1, new TagList
         {
-            { "renraro.product.operation", operation },
-            { "renraro.product.outcome", outcome }
+            { ConnectorTelemetry.ProductOperationTag, operation },
+            { ConnectorTelemetry.ProductOutcomeTag, outcome }
         });
         // Duration is recorded in seconds and tagged only with the operation, so all outcomes of
         // one operation share a histogram series.
-        ConnectorTelemetry.ProductDuration.Record(elapsed.TotalSeconds, new KeyValuePair<string, object?>("renraro.product.operation", operation));
+        ConnectorTelemetry.ProductDuration.Record(elapsed.TotalSeconds, new KeyValuePair<string, object?>(ConnectorTelemetry.ProductOperationTag, operation));
     }
 
     /// <summary>
@@ -1645,8 +1645,8 @@ public partial class ProductsService : IProductsService
     /// </summary>
     /// <param name="metafield">Shopify metafield</param>
     /// <returns> true if the metafield should not be considered for deletion</returns>
-    private static bool isVideoSourceUrlsMetafield(IGetProduct_Product_Metafields_Nodes metafield) => metafield.Namespace.Equals("Renraro-App-Data", StringComparison.InvariantCultureIgnoreCase)
-               && metafield.Key.Equals("VideoSourceUrls", StringComparison.InvariantCultureIgnoreCase);
+    private static bool isVideoSourceUrlsMetafield(IGetProduct_Product_Metafields_Nodes metafield) => metafield.Namespace.Equals(EcMetafieldDefinition.AppDataNamespace, StringComparison.InvariantCultureIgnoreCase)
+               && metafield.Key.Equals(EcMetafieldDefinition.VideoSourceUrls, StringComparison.InvariantCultureIgnoreCase);
 
     /// <summary>
     ///     Updates the metafields on the product and deletes metafields that are not in Renraro
@@ -1956,5 +1956,5 @@ public partial class ProductsService : IProductsService
     /// <returns>true if product it created in Renraro or false if product is only created in Shopify</returns>
     // GetProducts reads only the metafields with keys "Renraro-App-Data.ItemId", and a metafield's key comes without its namespace.
     private static bool isProductCreatedByRenraro(IGetProducts_Products_Edges productOnlyInShopify) =>
-        productOnlyInShopify.Node.Metafields.Nodes.Any(m => m.Key.Equals("ItemId", StringComparison.CurrentCultureIgnoreCase));
+        productOnlyInShopify.Node.Metafields.Nodes.Any(m => m.Key.Equals(EcMetafieldDefinition.ItemIdKey, StringComparison.CurrentCultureIgnoreCase));
 }
