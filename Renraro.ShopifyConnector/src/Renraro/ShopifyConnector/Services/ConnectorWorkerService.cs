@@ -165,16 +165,9 @@ public class ConnectorWorkerService : IConnectorWorkerService, IBackgroundWorker
 
                 // Read Settings
                 ecSettings = await _jaldeToClient.GetSettings();
-                IEcSettings? ecSettingsToBeUpdated = ecSettings;
-                Task<IEnumerable<IGetLocations_Locations_Edges>>? locationsEdges = locationsTask;
                 IEnumerable<IGetLocalizeLanguages_ShopLocales> shopifyLocales = await localizeLanguagesTask;
                 // Use the data from Shopify to populate the renraro Metadefinitions
-                await ecSettingsToBeUpdated.UpdateValuesFromShopify(locationsEdges, shopifyLocales);
-
-                // Clearing these aliases leaves ecSettings untouched, and it still refers to the
-                // object updated above.
-                ecSettingsToBeUpdated = null;
-                locationsEdges = null;
+                await ecSettings.UpdateValuesFromShopify(locationsTask, shopifyLocales);
 
                 _logger.LogDebug("Validate Apis");
                 // ValidateVersions runs inside the settings activity, so its time is counted in

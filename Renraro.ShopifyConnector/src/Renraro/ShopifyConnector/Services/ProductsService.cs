@@ -1334,8 +1334,7 @@ public partial class ProductsService : IProductsService
         try
         {
             await _shopifyApiClient.UpdateMedia(ecProduct.ShopifyGId, [image.ToShopifyUpdateModel()], cancellationToken);
-            var response = await waitUntilImageIsProcessedInShopify(ecProduct, image, cancellationToken);
-            return response;
+            return await waitUntilImageIsProcessedInShopify(ecProduct, image, cancellationToken);
         }
         catch (Exception e) when (e is not OperationCanceledException)
         {
@@ -1349,8 +1348,7 @@ public partial class ProductsService : IProductsService
             //If update fails then it is removed and created again
             _logger.LogDebug("Update Image failed. Retry Delete/Insert image instead");
             // For images the media is deleted and created again, which gives it a new Shopify id.
-            var newImageResponse = await retryCreateImage(ecProduct, image, cancellationToken);
-            return newImageResponse;
+            return await retryCreateImage(ecProduct, image, cancellationToken);
         }
     }
 
@@ -1891,11 +1889,10 @@ public partial class ProductsService : IProductsService
 #pragma warning disable CS0618 // Type or member is obsolete
                     // The Select exists only for its side effect; ToList forces it to run over
                     // every variant.
-                    var removeIdresult = ecProduct.Variants.Select(v =>
+                    ecProduct.Variants.Select(v =>
 #pragma warning restore CS0618 // Type or member is obsolete
                     {
-                        var x = v.ShopifyId = null;
-                        return x;
+                        return v.ShopifyId = null;
                     }).ToList(); // to execute query remove the shopify id of variants even if the results of ToList it not uses
                     updatedEcProducts.Add(ecProduct);
                     continue;
@@ -1932,11 +1929,10 @@ public partial class ProductsService : IProductsService
                     // and its variants' ids so it is created again.
                     ecProduct.ShopifyId = null;
 #pragma warning disable CS0618 // Type or member is obsolete
-                    var removeIdresult = ecProduct.Variants.Select(v =>
+                    ecProduct.Variants.Select(v =>
 #pragma warning restore CS0618 // Type or member is obsolete
                     {
-                        var x = v.ShopifyId = null;
-                        return x;
+                        return v.ShopifyId = null;
                     }).ToList(); // to execute query remove the shopify id of variants even if the results of ToList it not uses
                 }
             }
