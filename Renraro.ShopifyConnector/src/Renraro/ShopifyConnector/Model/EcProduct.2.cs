@@ -79,7 +79,7 @@ public class EcProduct
     public IEnumerable<EcVariantDimension> VariantDimensions { get; set; } = [];
     public IList<EcVariant> Variants { get; set; } = [];
     public List<EcTranslation> Translations { get; } = [];
-    public bool DefaultVarint { get; }
+    public bool DefaultVariant { get; }
     public List<string> WarningMessages { get; } = [];
     public List<string> ErrorMessages { get; } = [];
 
@@ -528,7 +528,7 @@ public class EcProduct
             VariantDimensions = EcVariantDimension.Parse(dimensions, ecSettings);
             Variants = EcVariant.Parse(VariantDimensions, variants, shopifyMarkets, ecSettings, logger);
             getImagesFromVariants(ecSettings);
-            DefaultVarint = false;
+            DefaultVariant = false;
         }
         else
         {
@@ -540,7 +540,7 @@ public class EcProduct
                 new(ShopifyModifiedDate, barcode, compareAtPrice, inventoryPolicy, quantities, quantitiesToUpdate, 
                     1, price, priceForMarkets, requiresComponents, sku, taxCode, isTaxable, requiresShipping, inventoryTracked, harmonizedSystemCode, cOfO, weight, cost, weightUnit)
             };
-            DefaultVarint = true;
+            DefaultVariant = true;
         }
     }
 
@@ -643,7 +643,7 @@ public class EcProduct
                                      m.Key.Equals(metafield.Key, StringComparison.InvariantCultureIgnoreCase))?.Id;
 
         var defaultVariant = Variants.FirstOrDefault();
-        if (DefaultVarint && defaultVariant != null)
+        if (DefaultVariant && defaultVariant != null)
         {
             // For Variant Compare only update ShopifyId of the default Variant (the product may has Variants, but we update via Variants)
             defaultVariant.ShopifyGId = shopifyVariants?.FirstOrDefault()?.Id;

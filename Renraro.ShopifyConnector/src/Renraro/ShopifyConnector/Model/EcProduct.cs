@@ -136,7 +136,7 @@ namespace Renraro.ShopifyConnector.Model
         /// fields. UpdateValuesFromShopify then pairs that variant with the first Shopify variant
         /// instead of matching by id.
         /// </summary>
-        public bool DefaultVarint { get; }
+        public bool DefaultVariant { get; }
         public List<string> WarningMessages { get; } = []; //Messages that indicate something is wrong in EC, but we want to continue the sync
         public List<string> ErrorMessages { get; } = [];   //Should not happen, indicates a problem in the code
 
@@ -733,7 +733,7 @@ namespace Renraro.ShopifyConnector.Model
                 // Must run after Variants is assigned, because it moves variant images into the
                 // shared Images list.
                 getImagesFromVariants(ecSettings);
-                DefaultVarint = false;
+                DefaultVariant = false;
             }
             else //This is a product without variants => so create a variant containing the values on the product
             {
@@ -764,7 +764,7 @@ namespace Renraro.ShopifyConnector.Model
                         cost,
                         weightUnit)
                 };
-                DefaultVarint = true;
+                DefaultVariant = true;
             }
         }
 
@@ -887,7 +887,7 @@ namespace Renraro.ShopifyConnector.Model
             var variant = Variants.FirstOrDefault();
             // A default variant takes the id of the first Shopify variant, because the XML carries
             // no variant id to match it with.
-            if (DefaultVarint && variant != null)
+            if (DefaultVariant && variant != null)
             {
                 variant.ShopifyGId = shopifyVariants?.FirstOrDefault()?.Id;
             }

@@ -114,7 +114,7 @@ namespace Renraro.ShopifyConnector.Model
             {
                 Locale = Locale,
                 Value = Value,
-                TranslatableContentDigest = hash265(originalValue)
+                TranslatableContentDigest = hash256(originalValue)
             };
 
             switch (ResourceType)
@@ -130,11 +130,11 @@ namespace Renraro.ShopifyConnector.Model
             return input;
         }
 
-        private string hash265(string test)
+        private string hash256(string text)
         {
             using (SHA256 sha256 = SHA256.Create())
             {
-                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(test);
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
                 byte[] hash = sha256.ComputeHash(bytes);
                 string hash256hex = BitConverter.ToString(hash).Replace("-", string.Empty).ToLower();
 

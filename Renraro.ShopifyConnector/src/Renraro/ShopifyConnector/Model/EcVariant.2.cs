@@ -46,14 +46,14 @@ public class EcVariant
     public List<EcFile> Files { get; } = new();
     public List<InventoryLevelInput> CreateInventoryQuantities { get; } = new();
     public List<InventorySetQuantitiesInput> UpdateInventoryQuantities { get; } = new();
-    public List<PriceForMarket> PricesForMarked { get; } = new();
+    public List<PriceForMarket> PricesForMarket { get; } = new();
     public List<EcMetafield> Metafields { get; set; } = new();
     public bool? RequiresComponents { get; } = false;
     public List<PublicationInput> UnPublicationMarkets { get; set; } = new();
     public List<string> WarningMessages { get; } = new();
     public List<string> ErrorMessages { get; } = new();
 
-    public EcVariant(DateTimeOffset? shopifyModifiedDate, string? barcode, decimal? compareAtPrice, ProductVariantInventoryPolicy? inventoryPolicy, List<InventoryLevelInput> inventoryCreateQuantities, List<InventorySetQuantitiesInput> inventoryUpdateQuantities, int? position, decimal? price, List<PriceForMarket> pricesForMarked, bool? requiresComponents, string? sku, string? taxCode, bool? taxable, bool? requiresShipping, bool? tracked, string? harmonizedSystemCode, string? countryCodeOfOrigin, double? weight, decimal? cost, WeightUnit? weightunit)
+    public EcVariant(DateTimeOffset? shopifyModifiedDate, string? barcode, decimal? compareAtPrice, ProductVariantInventoryPolicy? inventoryPolicy, List<InventoryLevelInput> inventoryCreateQuantities, List<InventorySetQuantitiesInput> inventoryUpdateQuantities, int? position, decimal? price, List<PriceForMarket> pricesForMarket, bool? requiresComponents, string? sku, string? taxCode, bool? taxable, bool? requiresShipping, bool? tracked, string? harmonizedSystemCode, string? countryCodeOfOrigin, double? weight, decimal? cost, WeightUnit? weightunit)
     {
         ShopifyModifiedDate = shopifyModifiedDate;
         Barcode = barcode;
@@ -64,7 +64,7 @@ public class EcVariant
         UpdateInventoryQuantities = inventoryUpdateQuantities;
         Position = position;
         Price = price;
-        PricesForMarked = pricesForMarked;
+        PricesForMarket = pricesForMarket;
         RequiresComponents = requiresComponents;
         TaxCode = taxCode;
         Taxable = taxable;
@@ -223,7 +223,7 @@ public class EcVariant
 
                                 if (price.HasValue && !string.IsNullOrWhiteSpace(shopifyName))
                                 {
-                                    PricesForMarked.Add(new PriceForMarket(shopifyName, price.Value));
+                                    PricesForMarket.Add(new PriceForMarket(shopifyName, price.Value));
                                 }
                             }
                             else if (key.StartsWith($"Metafield|", StringComparison.InvariantCultureIgnoreCase))
@@ -578,10 +578,10 @@ public class EcVariant
             }
         }
 
-        return updateVaraintPosition(res, ecSettings);
+        return updateVariantPosition(res, ecSettings);
     }
 
-    private static IList<EcVariant> updateVaraintPosition(IList<EcVariant> variants, IEcSettings ecSettings)
+    private static IList<EcVariant> updateVariantPosition(IList<EcVariant> variants, IEcSettings ecSettings)
     {
         _ = variants.Where(v => v.Position < 1).Select(v => v.Position = null).ToList();
         var conflict = variants.Where(v => v.Position != null).OrderBy(v => v.Position);

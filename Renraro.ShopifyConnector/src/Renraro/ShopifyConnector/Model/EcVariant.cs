@@ -78,7 +78,7 @@ namespace Renraro.ShopifyConnector.Model
         /// <summary>
         /// Market prices from fields named "price_&lt;market&gt;".
         /// </summary>
-        public List<PriceForMarket> PricesForMarked { get; } = new List<PriceForMarket>();
+        public List<PriceForMarket> PricesForMarket { get; } = new List<PriceForMarket>();
         public List<EcMetafield> Metafields { get; set; } = new List<EcMetafield>();
         public bool? RequiresComponents { get; } = false;
         public List<string> WarningMessages { get; } = new List<string>();
@@ -103,7 +103,7 @@ namespace Renraro.ShopifyConnector.Model
             List<InventorySetQuantitiesInput> inventoryUpdateQuantities,
             int? position,
             decimal? price,
-            List<PriceForMarket> pricesForMarked,
+            List<PriceForMarket> pricesForMarket,
             bool? requiresComponents,
             string sku,
             string taxCode,
@@ -126,7 +126,7 @@ namespace Renraro.ShopifyConnector.Model
             UpdateInventoryQuantities = inventoryUpdateQuantities;
             Position = position;
             Price = price;
-            PricesForMarked = pricesForMarked;
+            PricesForMarket = pricesForMarket;
             RequiresComponents = requiresComponents;
             TaxCode = taxCode;
             Taxable = taxable;
@@ -278,7 +278,7 @@ namespace Renraro.ShopifyConnector.Model
                             weightunit = field.ToEnum<WeightUnit>();
                             break;
                         case "position":
-                            // Values below 1 are cleared later by updateVaraintPosition, so they
+                            // Values below 1 are cleared later by updateVariantPosition, so they
                             // count as no position.
                             Position = field.ToInt();
                             continue;
@@ -307,7 +307,7 @@ namespace Renraro.ShopifyConnector.Model
                                 var market = key.Substring(6);
                                 if (price != null && !string.IsNullOrWhiteSpace(market))
                                 {
-                                    PricesForMarked.Add(new PriceForMarket(market, price.Value));
+                                    PricesForMarket.Add(new PriceForMarket(market, price.Value));
                                 }
                             }
                             else if (key.StartsWith("metafield|", StringComparison.InvariantCultureIgnoreCase))
@@ -660,7 +660,7 @@ namespace Renraro.ShopifyConnector.Model
                 result = sortVariants(variantDimensions, result, NaturalStringComparer.Instance.Compare);
             }
 
-            return updateVaraintPosition(result, ecSettings);
+            return updateVariantPosition(result, ecSettings);
         }
 
         /// <summary>
@@ -719,7 +719,7 @@ namespace Renraro.ShopifyConnector.Model
             return result;
         }
 
-        private static IList<EcVariant> updateVaraintPosition(IList<EcVariant> variants, IEcSettings ecSettings)
+        private static IList<EcVariant> updateVariantPosition(IList<EcVariant> variants, IEcSettings ecSettings)
         {
             // ToList forces the Select to run, clearing every position below 1 so that it counts
             // as unset.

@@ -307,7 +307,7 @@ public partial class ProductsService : IProductsService
                     var toBeUpdated = ecProduct
                         .Variants
                         .Where(v => !string.IsNullOrEmpty(v.ShopifyId))
-                        .SelectMany(v => v.PricesForMarked
+                        .SelectMany(v => v.PricesForMarket
                             .Where(p => p.Market.Equals(marketPriceList.Node.Title, StringComparison.InvariantCulture))
                             .Select(f => f.ToShopifyModel(v.ShopifyGId!, productPriceList.Currency)))
                         .ToList();
@@ -317,7 +317,7 @@ public partial class ProductsService : IProductsService
                     // never been priced are not sent for deletion.
                     var toDelete = ecProduct
                         .Variants
-                        .Where(v => !string.IsNullOrEmpty(v.ShopifyId) && !v.PricesForMarked.Any(p => p.Market.Equals(marketPriceList.Node.Title, StringComparison.InvariantCulture)))
+                        .Where(v => !string.IsNullOrEmpty(v.ShopifyId) && !v.PricesForMarket.Any(p => p.Market.Equals(marketPriceList.Node.Title, StringComparison.InvariantCulture)))
                         .Select(v => v.ShopifyGId)
                         .Where(variantGId => productPriceList.Prices.Nodes.Any(x => x.Variant.Id == variantGId))!;
 

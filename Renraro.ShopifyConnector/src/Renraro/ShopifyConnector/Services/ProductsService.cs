@@ -402,12 +402,12 @@ public partial class ProductsService : IProductsService
                     // comparison is case-sensitive, so "EU" does not match "eu", and variants
                     // without a Shopify id are left out.
                     IEnumerable<PriceListPriceInput> prices = ecProduct.Variants.Where(v => !string.IsNullOrEmpty(v.ShopifyId))
-                        .SelectMany(v => v.PricesForMarked.Where(p => p.Market.Equals(marketPriceList.Node.Title, StringComparison.InvariantCulture)).Select(f => f.ToShopifyModel(v.ShopifyGId, productPriceList.Currency)));
+                        .SelectMany(v => v.PricesForMarket.Where(p => p.Market.Equals(marketPriceList.Node.Title, StringComparison.InvariantCulture)).Select(f => f.ToShopifyModel(v.ShopifyGId, productPriceList.Currency)));
 
                     // Variants in Shopify that have no price for this market are candidates for
                     // having their fixed price removed.
                     var variantsToDelete = ecProduct.Variants
-                        .Where(v => !string.IsNullOrEmpty(v.ShopifyId) && !v.PricesForMarked.Any(p => p.Market.Equals(marketPriceList.Node.Title, StringComparison.InvariantCulture)))
+                        .Where(v => !string.IsNullOrEmpty(v.ShopifyId) && !v.PricesForMarket.Any(p => p.Market.Equals(marketPriceList.Node.Title, StringComparison.InvariantCulture)))
                         .Select(v => v.ShopifyGId);
                     // Only candidates that currently have a price in the Shopify price list are
                     // sent for deletion, e.g. variant A with an EU price and variant B without one
