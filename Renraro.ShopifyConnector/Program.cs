@@ -3,7 +3,6 @@
  * client with its handlers, the sync services and the background worker that runs the sync loop.
  */
 using Microsoft.Extensions.Options;
-using Renraro.ShopiftConnector.Services;
 using Renraro.ShopifyConnector.Backend;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 using Renraro.ShopifyConnector.Services;

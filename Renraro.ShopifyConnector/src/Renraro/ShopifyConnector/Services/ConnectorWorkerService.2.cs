@@ -2,7 +2,6 @@ using Renraro.ShopifyConnector.Backend;
 using Renraro.ShopifyConnector.Backend.Get;
 using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
-using Renraro.ShopiftConnector.Services;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using System;

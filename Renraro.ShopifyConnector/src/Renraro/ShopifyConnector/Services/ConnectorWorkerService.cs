@@ -15,7 +15,6 @@ using Renraro.ShopifyConnector.Model.Extensions;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 using System.Diagnostics;
 using Renraro.ShopifyConnector.Telemetry;
-using Renraro.ShopiftConnector.Services;
 using Microsoft.Extensions.DependencyInjection;
 using OpenTelemetry;
 

@@ -15,7 +15,6 @@ using StrawberryShake;
 using Renraro.ShopifyConnector.Backend;
 using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
-using Renraro.ShopiftConnector.Services;
 
 namespace Renraro.ShopifyConnector.Services;
 

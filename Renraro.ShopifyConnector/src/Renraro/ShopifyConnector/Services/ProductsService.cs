@@ -18,7 +18,6 @@ using Renraro.ShopifyConnector.Backend;
 using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 using Renraro.ShopifyConnector.Telemetry;
-using Renraro.ShopiftConnector.Services;
 using StrawberryShake;
 
 namespace Renraro.ShopifyConnector.Services;

@@ -7,7 +7,7 @@
 using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 
-namespace Renraro.ShopiftConnector.Services;
+namespace Renraro.ShopifyConnector.Services;
 
 /// <summary>
 /// The parameter is spelled shopifyFiels in both methods, and named arguments must use that

@@ -2,7 +2,7 @@ using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.Model.Extensions;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 
-namespace Renraro.ShopiftConnector.Services;
+namespace Renraro.ShopifyConnector.Services;
 
 public class TranslationsService : ITranslationsService
 {

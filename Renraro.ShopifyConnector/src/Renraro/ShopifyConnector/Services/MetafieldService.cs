@@ -2,7 +2,7 @@ using Microsoft.Extensions.Logging;
 using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 
-namespace Renraro.ShopiftConnector.Services;
+namespace Renraro.ShopifyConnector.Services;
 
 public class MetafieldService : IMetafieldService
 {

@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 
-namespace Renraro.ShopiftConnector.Services;
+namespace Renraro.ShopifyConnector.Services;
 
 public class MetafieldDefinitionService : IMetafieldDefinitionService
 {

@@ -6,7 +6,7 @@ using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 using StrawberryShake;
 
-namespace Renraro.ShopiftConnector.Services;
+namespace Renraro.ShopifyConnector.Services;
 
 public class CategoriesService : ICategoriesService
 {

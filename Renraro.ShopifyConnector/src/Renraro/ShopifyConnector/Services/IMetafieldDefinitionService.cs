@@ -5,7 +5,7 @@
 using Renraro.ShopifyConnector.Backend;
 using Renraro.ShopifyConnector.Model;
 
-namespace Renraro.ShopiftConnector.Services;
+namespace Renraro.ShopifyConnector.Services;
 
 public interface IMetafieldDefinitionService
 {

@@ -5,7 +5,7 @@
 using Renraro.ShopifyConnector.Model;
 using Renraro.ShopifyConnector.ShopifyApiClient;
 
-namespace Renraro.ShopiftConnector.Services;
+namespace Renraro.ShopifyConnector.Services;
 
 public interface ITranslationsService
 {
