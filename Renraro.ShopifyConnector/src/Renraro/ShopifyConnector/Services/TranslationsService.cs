@@ -32,11 +32,9 @@ public class TranslationsService : ITranslationsService
 
         var translationInput = new List<TranslationInput>();
 
-        string? originalValue = null;
-
         foreach (var translation in translations)
         {
-            originalValue = null;
+            string? originalValue = null;
             switch (translation.Key)
             {
                 case "body_html":
