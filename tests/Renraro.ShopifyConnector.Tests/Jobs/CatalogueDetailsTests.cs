@@ -178,6 +178,61 @@ public class CatalogueDetailsTests
     }
 
     /// <summary>
+    /// A definition whose type changed is deleted and created again, and the run goes on to the
+    /// collections only when the new definition is there.
+    /// </summary>
+    [Fact]
+    public async Task A_definition_whose_type_changed_is_created_again_before_the_collections_are_read()
+    {
+        await using var standIns = await StandIns.StartAsync();
+        var data = await standIns.BackendData();
+        Map(data, "Product", "Season", Season);
+        await standIns.SetBackendData(data);
+        await Run(standIns);
+
+        data = await standIns.BackendData();
+        data.Descendants("To").Single(t => t.Value == Season).Value = Season.Replace("single_line_text_field", "multi_line_text_field");
+        await standIns.SetBackendData(data);
+        var order = new SlowDefinitionCreate();
+        await Run(standIns, services => services.AddHttpClient("ConferenceClient").AddHttpMessageHandler(() => order));
+
+        var season = (await standIns.ShopState()).Nodes("MetafieldDefinition").Single(d => $"{d["ownerType"]}:{d["namespace"]}.{d["key"]}" == "PRODUCT:renraro.season");
+        Assert.Equal("multi_line_text_field", (string)season["type"]!["name"]!);
+        Assert.Equal(["CreateMetafieldDefinition", "GetCollections"], order.Seen.Distinct());
+    }
+
+    /// <summary>
+    /// Answers a definition create a second late and notes, in order, when it is answered and
+    /// when the collections are read.
+    /// </summary>
+    private sealed class SlowDefinitionCreate : DelegatingHandler
+    {
+        public List<string> Seen { get; } = [];
+
+        protected override async Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            var body = request.Content == null ? "" : await request.Content.ReadAsStringAsync(cancellationToken);
+            var create = body.Contains("\"operationName\":\"CreateMetafieldDefinition\"");
+            if (create)
+            {
+                await Task.Delay(1000, cancellationToken);
+            }
+            else if (body.Contains("\"operationName\":\"GetCollections\""))
+            {
+                lock (Seen) Seen.Add("GetCollections");
+            }
+
+            var response = await base.SendAsync(request, cancellationToken);
+            if (create)
+            {
+                lock (Seen) Seen.Add("CreateMetafieldDefinition");
+            }
+
+            return response;
+        }
+    }
+
+    /// <summary>
     /// A unit is sold in the shop between the connector's read of the stock and its compare-and-set:
     /// the set is refused, and the connector reads the stock again and sets it, with no error kept.
     /// </summary>

@@ -42,7 +42,16 @@ public class MetafieldDefinitionService : IMetafieldDefinitionService
 				tasksToWaitFor,
 				cancellationToken));
 
-			Task.WaitAll(tasksToWaitFor.ToArray());
+			// The first wait takes in the three syncs; a create that a sync adds after an awaited delete is
+			// in the list only once that sync is done, so the second wait takes the whole list.
+			try
+			{
+				Task.WaitAll(tasksToWaitFor.ToArray());
+			}
+			finally
+			{
+				Task.WaitAll(tasksToWaitFor.ToArray());
+			}
 		}
 		catch (Exception ex)
 		{
