@@ -42,8 +42,9 @@ public class MetafieldDefinitionService : IMetafieldDefinitionService
 				tasksToWaitFor,
 				cancellationToken));
 
-			// The first wait takes in the three syncs; a create that a sync adds after an awaited delete is
-			// in the list only once that sync is done, so the second wait takes the whole list.
+			// The first wait takes in the three syncs; what a sync adds after an awaited delete (the create
+			// and the tasks of the definitions after it) is in the list only once that sync is done, so the
+			// second wait takes the whole list.
 			try
 			{
 				Task.WaitAll(tasksToWaitFor.ToArray());
